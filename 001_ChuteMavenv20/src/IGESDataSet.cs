@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Collections;
 
 namespace Quanodex {
-    public partial class IGESDataSet : DataSet {
+    public partial class ACADDXFDataSet : DataSet {
         
         public partial class _3D_FaceDataTable : DataTable, System.Collections.IEnumerable {
 
@@ -156,7 +156,7 @@ namespace Quanodex {
 
             public override DataTable Clone() {
                 _3D_FaceDataTable cln = ((_3D_FaceDataTable)(base.Clone()));
-                cln.InitVars();
+                cln.BindColumns();
                 return cln;
             }
 
@@ -164,7 +164,7 @@ namespace Quanodex {
                 return new _3D_FaceDataTable();
             }
 
-            internal void InitVars() {
+            internal void BindColumns() {
                 faceColumn01 = base.Columns[Localization.StringDecoder.CachedString828()];
                 faceColumn02 = base.Columns[Localization.StringDecoder.CachedString775()];
                 colorColumn = base.Columns[Localization.StringDecoder.CachedString829()];
@@ -325,14 +325,14 @@ namespace Quanodex {
             public string Layer {
                 get {
                     try {
-                        return ((string)(this[this.faceTable.GetFaceColumn02()]));
+                        return ((string)(this[this.faceTable.Column02()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn02()] = value;
+                    this[this.faceTable.Column02()] = value;
                 }
             }
 
@@ -710,11 +710,11 @@ namespace Quanodex {
             }
 
             public bool IsLayerNull() {
-                return this.IsNull(this.faceTable.GetFaceColumn02());
+                return this.IsNull(this.faceTable.Column02());
             }
 
             public void SetLayerNull() {
-                this[this.faceTable.GetFaceColumn02()] = System.Convert.DBNull;
+                this[this.faceTable.Column02()] = System.Convert.DBNull;
             }
 
             public bool IsColorNull() {
@@ -954,22 +954,6 @@ namespace Quanodex {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class LineDataTable : DataTable, System.Collections.IEnumerable {
             
-            private DataColumn layerColumn;
-            
-            private DataColumn lineColumn2;
-            
-            private DataColumn lineColumn3;
-            
-            private DataColumn lineColumn4;
-            
-            private DataColumn lineColumn5;
-            
-            private DataColumn endXColumn;
-            
-            private DataColumn endYColumn;
-            
-            private DataColumn endZColumn;
-            
             private LineRowChangeEventHandler lineRowChangedHandler;
             
             private LineRowChangeEventHandler lineRowChangingHandler;
@@ -980,7 +964,7 @@ namespace Quanodex {
 
             internal LineDataTable() : 
                     base(Localization.StringDecoder.LineTableName()) {
-                this.CreateColumns();
+                this.InitializeColumns();
             }
         }
     }

@@ -624,7 +624,7 @@ namespace Quanodex
             internal void BindColumns()
             {
                 polyLineIdColumn = Columns["PolyLineID"];
-                layerIdColumn = Columns["LayerPolyLine"];
+                layerIdColumn = Columns["Layer"];
                 subClassMarkerColumn = Columns["SubClassMarker"];
                 closedPolyLineColumn = Columns["ClosedPolyLine"];
                 curveFitColumn = Columns["CurveFit"];
@@ -642,7 +642,7 @@ namespace Quanodex
             {
                 polyLineIdColumn = new DataColumn("PolyLineID", typeof(string), null, System.Data.MappingType.Element);
                Columns.Add(polyLineIdColumn);
-                layerIdColumn = new DataColumn("LayerPolyLine", typeof(string), null, System.Data.MappingType.Element);
+                layerIdColumn = new DataColumn("Layer", typeof(string), null, System.Data.MappingType.Element);
                Columns.Add(layerIdColumn);
                 subClassMarkerColumn = new DataColumn("SubClassMarker", typeof(string), null, System.Data.MappingType.Element);
                Columns.Add(subClassMarkerColumn);

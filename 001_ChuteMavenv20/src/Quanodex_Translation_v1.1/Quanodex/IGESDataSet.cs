@@ -6,7 +6,7 @@ using System.Threading;
 
 namespace Quanodex
 {
-	public partial class IGESDataSet : DataSet
+	public partial class ACADDXFDataSet : DataSet
 	{
 		public partial class VertexRow : DataRow
 		{
@@ -29,7 +29,7 @@ namespace Quanodex
 					string result;
 					try
 					{
-						result = (string)base[this.vertexTable.GetPolyLineIdColumn()];
+						result = (string)base[this.vertexTable.PolyLineIdColumn()];
 					}
 					catch (InvalidCastException inner)
 					{
@@ -39,7 +39,7 @@ namespace Quanodex
 				}
 				set
 				{
-					base[this.vertexTable.GetPolyLineIdColumn()] = value;
+					base[this.vertexTable.PolyLineIdColumn()] = value;
 				}
 			}
 
@@ -50,7 +50,7 @@ namespace Quanodex
 					string result;
 					try
 					{
-						result = (string)base[this.vertexTable.GetLayerIdColumn()];
+						result = (string)base[this.vertexTable.LayerColumn()];
 					}
 					catch (InvalidCastException inner)
 					{
@@ -60,7 +60,7 @@ namespace Quanodex
 				}
 				set
 				{
-					base[this.vertexTable.GetLayerIdColumn()] = value;
+					base[this.vertexTable.LayerColumn()] = value;
 				}
 			}
 
@@ -302,7 +302,7 @@ namespace Quanodex
 					bool result;
 					try
 					{
-						result = (bool)base[this.vertexTable.GetPolyFaceMeshVertexColumn()];
+						result = (bool)base[this.vertexTable.PolyFaceMeshVertexColumn()];
 					}
 					catch (InvalidCastException inner)
 					{
@@ -312,7 +312,7 @@ namespace Quanodex
 				}
 				set
 				{
-					base[this.vertexTable.GetPolyFaceMeshVertexColumn()] = value;
+					base[this.vertexTable.PolyFaceMeshVertexColumn()] = value;
 				}
 			}
 
@@ -330,22 +330,22 @@ namespace Quanodex
 
 			public bool IsPolyLineIDNull()
 			{
-				return IsNull(this.vertexTable.GetPolyLineIdColumn());
+				return IsNull(this.vertexTable.PolyLineIdColumn());
 			}
 
 			public void SetPolyLineIDNull()
 			{
-				base[this.vertexTable.GetPolyLineIdColumn()] = Convert.DBNull;
+				base[this.vertexTable.PolyLineIdColumn()] = Convert.DBNull;
 			}
 
 			public bool IsLayerNull()
 			{
-				return IsNull(this.vertexTable.GetLayerIdColumn());
+				return IsNull(this.vertexTable.LayerColumn());
 			}
 
 			public void SetLayerNull()
 			{
-				base[this.vertexTable.GetLayerIdColumn()] = Convert.DBNull;
+				base[this.vertexTable.LayerColumn()] = Convert.DBNull;
 			}
 
 			public bool IsSubClassMarkerNull()
@@ -457,47 +457,12 @@ namespace Quanodex
 			{
 				base[this.vertexTable.GetThreeDPolygonMeshColumn()] = Convert.DBNull;
 			}
-
-			public bool IsPolyFaceMeshVertexNull()
-			{
-				return IsNull(this.vertexTable.GetPolyFaceMeshVertexColumn());
-			}
-
-			public void SetPolyFaceMeshVertexNull()
-			{
-				base[this.vertexTable.GetPolyFaceMeshVertexColumn()] = Convert.DBNull;
-			}
 		}
 
-		[DebuggerStepThrough]
-		public class VertexRowChangeEvent : EventArgs
-		{
-			private VertexRow changedRow;
-			private DataRowAction changeAction;
+	}
 
-			public VertexRow Row
-			{
-				get
-				{
-					return this.changedRow;
-				}
-			}
-
-			public DataRowAction Action
-			{
-				get
-				{
-					return this.changeAction;
-				}
-			}
-
-			public VertexRowChangeEvent(VertexRow row, DataRowAction action)
-			{
-				this.changedRow = row;
-				this.changeAction = action;
-			}
-		}
-
+	public partial class IGESDataSet : DataSet
+	{
 		[DebuggerStepThrough]
 		public class BlockDataTable : DataTable, System.Collections.IEnumerable
 		{
