@@ -1166,7 +1166,7 @@ namespace Chute_Maven {
 					// corresponding belt layer
 					int belt_to_matchup = -1;
 					for (int j = 0; j < ds.Belt.Count; j++) {
-						string beltnameshouldbe = "Belt" + layername.Remove(0, 7);
+						string beltnameshouldbe = "Belt" + layername.Remove(0, 6);
 						if (ds.Belt[j].layerid == beltnameshouldbe) {
 							belt_to_matchup = j;
 						}

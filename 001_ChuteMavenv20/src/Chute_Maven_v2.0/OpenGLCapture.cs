@@ -71,6 +71,7 @@ namespace Chute_Maven
 
       // Unlock the newly created Bitmap and return it to the caller.
       image.UnlockBits(data);
+      image.RotateFlip(RotateFlipType.RotateNoneFlipY); // glReadPixels gives the rows bottom-up
       return(image);
     }
 

@@ -143,8 +143,8 @@ namespace Chute_Maven
       writo.WriteLine (DEMMethodNames.MaximumTimeStep, ds.DEMData[0].CriticalTimeStep.ToString(ci) );
       writo.WriteLine (DEMMethodNames.MinimumRadius, minRadius.ToString(ci));
       writo.WriteLine (DEMMethodNames.MaximumRadius, maxRadius.ToString(ci));
-      writo.WriteLine (DEMMethodNames.MinimumDensity, maxDensity.ToString(ci));
-      writo.WriteLine (DEMMethodNames.MaximumDensity, minDensity.ToString(ci));
+      writo.WriteLine (DEMMethodNames.MinimumDensity, minDensity.ToString(ci));
+      writo.WriteLine (DEMMethodNames.MaximumDensity, maxDensity.ToString(ci));
       writo.WriteLine (DEMMethodNames.UseRestartFile, ds.DEMData[0].RestartInFile, ds.DEMData[0].RestartInFileName);
 
       writo.WriteLine (DEMMethodNames.AssemblyStart);

@@ -14,7 +14,7 @@ namespace Chute_Maven
 	public class PositionFile
 	{
 		private     string          FileName;
-		private		int				NumSteps;
+		protected	int				NumSteps;
 		private		double			PeriodOfInterest;
 		private		double			ReportingInterval;
 		private		double			interval;
@@ -56,7 +56,9 @@ namespace Chute_Maven
 				else // Maybe it's a C++-compiled file...
 				{
 					stream.Seek(0, SeekOrigin.Begin);
-					if(includeReader.ReadString() == Strings.Version2Chute2Visual) 
+					string header = null;
+					try { header = includeReader.ReadString(); } catch (Exception) { }
+					if(header == Strings.Version2Chute2Visual) 
 					{
 						VersionString = includeReader.ReadString();
 					}

@@ -252,7 +252,7 @@ namespace Chute_Maven
                         }
                         Gl.glMaterialfv(Gl.GL_FRONT, Gl.GL_DIFFUSE, mcolor);
                         Gl.glMaterialfv(Gl.GL_FRONT, Gl.GL_AMBIENT, mcolor2);
-                        Gl.glBegin(Gl.GL_TRIANGLES);
+                        Gl.glBegin(Gl.GL_POLYGON);
                         for (int i = 0; i < vp.Length; i++)
                             Gl.glVertex3d(vp[i].ux, vp[i].uy, vp[i].uz);
                         Gl.glEnd();

@@ -1260,7 +1260,7 @@ namespace Chute_Maven
                     bitmap2.Dispose();
                     CaptureProgress progress = new CaptureProgress();
                     progress.Show();
-                    for (int i = startFrame + 1; i < endFrame; i++)
+                    for (int i = startFrame + 1; i <= endFrame; i++)
                     {
                         progress.Percentage = ((double) (i - startFrame)) / ((double) (endFrame - startFrame));
                         progress.Refresh();
@@ -1270,16 +1270,16 @@ namespace Chute_Maven
                         }
                         else
                         {
-                            if (rotate)
-                            {
-                                double angle = 360.0 / ((double) ((endFrame - startFrame) + 1));
-                                this.zpr.Rotate(angle);
-                            }
                             this.posInfo.LoadStep(this.demParticleData, i);
                             if (!Wgl.wglMakeCurrent(hdc, hrc))
                             {
                                 MessageBox.Show(StringDecoder.Error_Occured_Making_Rendering_Context(), StringDecoder.OPENGL_ERROR(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 Environment.Exit(-1);
+                            }
+                            if (rotate)
+                            {
+                                double angle = 360.0 / ((double) ((endFrame - startFrame) + 1));
+                                this.zpr.Rotate(angle);
                             }
                             Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
                             this.m.Draw(this.demData, this.demParticleData, width, videoHeight, this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
