@@ -1170,7 +1170,7 @@ namespace Chute_Maven
 					int belt = -1;
 					for(int j = 0; j < ds.Belt.Count; j++)
 					{
-						string belt1 = "Belt" + pulleyname.Remove(0, 7);
+						string belt1 = "Belt" + pulleyname.Remove(0, 11);
 						if(ds.Belt[j].layerid == belt1)
 						{
 							belt = j;

@@ -44,14 +44,21 @@ namespace ChuteMaven.Tests
             new DEM_Draw_Model().Draw(ds, new DEMParticleDataSet(), 300, 200, false, false, 0.0, 160, -20, Color.Black, 1f, 3);
             string file = Path.Combine(Path.GetTempPath(), "CaptureTests.png");
             OpenGLCapture.GetImage().Save(file, ImageFormat.Png);
+            // the numbered capture saves its own PNG in DEMPaths.Output
+            string numbered = DEMPaths.Output + "9_image.png";
+            OpenGLCapture.GetImage(9).Dispose();
             graphics.ReleaseHdc(hdc);
 
-            using (Bitmap png = new Bitmap(file))
+            foreach (string saved in new[] { file, numbered })
             {
-                Assert.Equal(new Size(300, 200), png.Size);
-                Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), png.GetPixel(150, 50).ToArgb());
-                Assert.Equal(Color.White.ToArgb(), png.GetPixel(150, 150).ToArgb());
+                using (Bitmap png = new Bitmap(saved))
+                {
+                    Assert.Equal(new Size(300, 200), png.Size);
+                    Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), png.GetPixel(150, 50).ToArgb());
+                    Assert.Equal(Color.White.ToArgb(), png.GetPixel(150, 150).ToArgb());
+                }
             }
+            File.Delete(numbered);
         }
 
         [Fact]

@@ -134,6 +134,11 @@ namespace ChuteMaven.Tests
             Assert.Equal(1.201e-6, ds.Injection[0].density_out, 15);
             Assert.Equal(2 * 25.4, ds.Injection[0].radiusmax);
             Assert.Equal(new[] { 0, 0, -9807.0 }, new[] { ds.DEMData[0].GravityX, ds.DEMData[0].GravityY, ds.DEMData[0].GravityZ });
+            // the belt face stands upright with Z up: its velocity keeps the LINE's direction, flat in Z
+            AutoCAD_DXF.ApplyBeltVelocities3(ds, StringDecoder.Format_Z_Up());
+            DEMDataSet.VerticeRow v = ds.FlatBoundaries[0].GetVerticeRows()[0];
+            Assert.Equal(4064.0, v.vx, 9);
+            Assert.Equal(new[] { 0.0, 0.0 }, new[] { v.vy, v.vz });
         }
 
         // Solver output, kind 0 .dat, 1 history with BinaryWriter header, 2 history with fixed (VC) header:

@@ -89,6 +89,13 @@ namespace ChuteMaven.Tests
                     Assert.Equal(Color.Green.ToArgb(), ((Color)Field(next, "userArrowCol")).ToArgb());
                     Assert.Equal(2.5, (double)Field(next, "userArrowThickness"));
                     Assert.Null(Field(next, "userImage"));
+                    // a stored picture that has since been moved or deleted: the next run still starts
+                    typeof(Form1).GetField("userBackgroundPicture", Private).SetValue(next, "/nonexistent/picture.png");
+                    Call(next, "setRegistry");
+                }
+                using (Form1 moved = new Form1())
+                {
+                    Assert.Null(Field(moved, "userImage"));
                 }
             }
             finally

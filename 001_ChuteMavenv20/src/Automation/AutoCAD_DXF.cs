@@ -1463,7 +1463,7 @@ namespace Chute_Maven {
 							
 							if (up == "Z") {
 								if (normal_z == 0) {
-									vx = 0; //Otherwise faces with different surface normals will not match velocities
+									vz = 0; //Otherwise faces with different surface normals will not match velocities
 								}
 								else {
 									vz = -(normal_x * vx + normal_y * vy) / normal_z;

@@ -99,6 +99,7 @@ namespace Chute_Maven
       // Unlock the newly created Bitmap and return it to the caller.
       string output = DEMPaths.Output + num.ToString() + "_image.png";
       image.UnlockBits(data);
+      image.RotateFlip(RotateFlipType.RotateNoneFlipY); // glReadPixels gives the rows bottom-up
 
       image.Save(output, ImageFormat.Png);
     

@@ -141,7 +141,7 @@ namespace Chute_Maven
             this.userArrowCol = Color.FromArgb(getRegistryValue(key2, key4, StringDecoder.REGISTRY_ARROW(), Color.Black.ToArgb()));
             this.userLabelCol = Color.FromArgb(getRegistryValue(key2, key4, StringDecoder.REGISTRY_TEXT(), Color.Black.ToArgb()));
             this.userArrowThickness = getRegistryValue(key2, key4, StringDecoder.REGISTRY_WIDTH(), 1.0);
-            if (this.userBackgroundPicture.Length != 0)
+            if (this.userBackgroundPicture.Length != 0 && File.Exists(this.userBackgroundPicture))
             {
                 this.userImage = Image.FromFile(this.userBackgroundPicture);
             }
