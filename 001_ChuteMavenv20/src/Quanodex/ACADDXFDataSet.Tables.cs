@@ -1,6 +1,6 @@
-// The ACADDXFDataSet pieces no fragment holds: the Layers, Circle and Vertex tables, the rest of the Insert table
-// and its row, the head of the _3D_Face table, the rest of the Line table, the PolyLine row's columns, and the
-// row event classes. Same generator style as chute.cs, ACADDXFDataSet.cs and ACADDXF.Designer.cs.
+// ACADDXFDataSet's Layers, Circle and Vertex tables, the rest of the Insert table and its row, the head of the
+// _3D_Face table, the rest of the Line table, the PolyLine row's columns, and the row event classes.
+// Same generator style as ACADDXFDataSet.cs, ACADDXFDataSet.Line.cs and ACADDXFDataSet.Block.cs.
 using System;
 using System.Data;
 

@@ -1,6 +1,6 @@
-// The missing part of the VS2005 typed DataSet DEMDataSet: the DataSet body and its DataTable classes.
-// The row classes, RowChangeEvents and delegates are in DEMDataSet.Designer.cs, MavenNewOS/DEMDataSet.Designer.cs
-// and Quanodex/DEMDataSet.Designer.cs; MavenNewOS holds the tail of DEMDataDataTable.
+// The VS2005 typed DataSet DEMDataSet: the DataSet body and its DataTable classes.
+// The row classes, RowChangeEvents and delegates are in DEMDataSet.BoundaryRows.cs, DEMDataSet.InjectionBeltRows.cs
+// and DEMDataSet.DEMDataRow.cs; DEMDataSet.BoundaryRows.cs holds the tail of DEMDataDataTable.
 #pragma warning disable 1591
 
 namespace Quanodex {

@@ -1,5 +1,5 @@
 // The body of IGESDataSet that IGES.cs reads an IGES file into: the DataSet with its Global and Directory
-// tables, and the Block row event the Block table in Quanodex_Translation_v1.1/Quanodex/IGESDataSet.cs raises.
+// tables, and the Block row event the Block table in IGESDataSet.Block.cs raises.
 using System;
 using System.Data;
 
