@@ -165,53 +165,53 @@ namespace Quanodex {
             }
 
             internal void BindColumns() {
-                faceColumn01 = base.Columns[Localization.StringDecoder.CachedString828()];
-                faceColumn02 = base.Columns[Localization.StringDecoder.CachedString775()];
+                faceIdColumn = base.Columns[Localization.StringDecoder.CachedString828()];
+                layerColumn = base.Columns[Localization.StringDecoder.CachedString775()];
                 colorColumn = base.Columns[Localization.StringDecoder.CachedString829()];
-                faceColumn04 = base.Columns[Localization.StringDecoder.CachedString830()];
-                faceColumn05 = base.Columns[Localization.StringDecoder.CachedString831()];
-                faceColumn06 = base.Columns[Localization.StringDecoder.CachedString832()];
-                faceColumn07 = base.Columns[Localization.StringDecoder.CachedString833()];
-                faceColumn08 = base.Columns[Localization.StringDecoder.CachedString834()];
+                linetypeColumn = base.Columns[Localization.StringDecoder.CachedString830()];
+                linetypeScaleColumn = base.Columns[Localization.StringDecoder.CachedString831()];
+                plotStyleColumn = base.Columns[Localization.StringDecoder.CachedString832()];
+                lineweightColumn = base.Columns[Localization.StringDecoder.CachedString833()];
+                hyperlinkColumn = base.Columns[Localization.StringDecoder.CachedString834()];
                 edge1Column = base.Columns[Localization.StringDecoder.CachedString835()];
                 edge2Column = base.Columns[Localization.StringDecoder.CachedString836()];
                 edge3Column = base.Columns[Localization.StringDecoder.CachedString837()];
                 edge4Column = base.Columns[Localization.StringDecoder.CachedString838()];
-                faceColumn13 = base.Columns[Localization.StringDecoder.CachedString839()];
-                faceColumn14 = base.Columns[Localization.StringDecoder.CachedString840()];
-                faceColumn15 = base.Columns[Localization.StringDecoder.CachedString841()];
-                faceColumn16 = base.Columns[Localization.StringDecoder.CachedString842()];
-                faceColumn17 = base.Columns[Localization.StringDecoder.CachedString843()];
-                faceColumn18 = base.Columns[Localization.StringDecoder.CachedString844()];
-                faceColumn19 = base.Columns[Localization.StringDecoder.CachedString845()];
-                faceColumn20 = base.Columns[Localization.StringDecoder.CachedString846()];
-                faceColumn21 = base.Columns[Localization.StringDecoder.CachedString847()];
-                faceColumn22 = base.Columns[Localization.StringDecoder.CachedString848()];
-                faceColumn23 = base.Columns[Localization.StringDecoder.CachedString849()];
-                faceColumn24 = base.Columns[Localization.StringDecoder.CachedString850()];
-                faceColumn25 = base.Columns[Localization.StringDecoder.CachedString851()];
-                faceColumn26 = base.Columns[Localization.StringDecoder.CachedString852()];
-                faceColumn27 = base.Columns[Localization.StringDecoder.CachedString853()];
-                faceColumn28 = base.Columns[Localization.StringDecoder.CachedString854()];
+                vertexX1Column = base.Columns[Localization.StringDecoder.CachedString839()];
+                vertexY1Column = base.Columns[Localization.StringDecoder.CachedString840()];
+                vertexZ1Column = base.Columns[Localization.StringDecoder.CachedString841()];
+                vertexX2Column = base.Columns[Localization.StringDecoder.CachedString842()];
+                vertexY2Column = base.Columns[Localization.StringDecoder.CachedString843()];
+                vertexZ2Column = base.Columns[Localization.StringDecoder.CachedString844()];
+                vertexX3Column = base.Columns[Localization.StringDecoder.CachedString845()];
+                vertexY3Column = base.Columns[Localization.StringDecoder.CachedString846()];
+                vertexZ3Column = base.Columns[Localization.StringDecoder.CachedString847()];
+                vertexX4Column = base.Columns[Localization.StringDecoder.CachedString848()];
+                vertexY4Column = base.Columns[Localization.StringDecoder.CachedString849()];
+                vertexZ4Column = base.Columns[Localization.StringDecoder.CachedString850()];
+                objectId1Column = base.Columns[Localization.StringDecoder.CachedString851()];
+                objectId2Column = base.Columns[Localization.StringDecoder.CachedString852()];
+                objectId3Column = base.Columns[Localization.StringDecoder.CachedString853()];
+                objectId4Column = base.Columns[Localization.StringDecoder.CachedString854()];
             }
 
             private void InitClass() {
-                faceColumn01 = new DataColumn(Localization.StringDecoder.CachedString828(), typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn01);
-                faceColumn02 = new DataColumn(Localization.StringDecoder.CachedString775(), typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn02);
+                faceIdColumn = new DataColumn(Localization.StringDecoder.CachedString828(), typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(faceIdColumn);
+                layerColumn = new DataColumn(Localization.StringDecoder.CachedString775(), typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(layerColumn);
                 colorColumn = new DataColumn(Localization.StringDecoder.CachedString829(), typeof(int), null, System.Data.MappingType.Element);
                 base.Columns.Add(colorColumn);
-                faceColumn04 = new DataColumn(Localization.StringDecoder.CachedString830(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn04);
-                faceColumn05 = new DataColumn(Localization.StringDecoder.CachedString831(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn05);
-                faceColumn06 = new DataColumn(Localization.StringDecoder.CachedString832(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn06);
-                faceColumn07 = new DataColumn(Localization.StringDecoder.CachedString833(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn07);
-                faceColumn08 = new DataColumn(Localization.StringDecoder.CachedString834(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn08);
+                linetypeColumn = new DataColumn(Localization.StringDecoder.CachedString830(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(linetypeColumn);
+                linetypeScaleColumn = new DataColumn(Localization.StringDecoder.CachedString831(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(linetypeScaleColumn);
+                plotStyleColumn = new DataColumn(Localization.StringDecoder.CachedString832(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(plotStyleColumn);
+                lineweightColumn = new DataColumn(Localization.StringDecoder.CachedString833(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(lineweightColumn);
+                hyperlinkColumn = new DataColumn(Localization.StringDecoder.CachedString834(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(hyperlinkColumn);
                 edge1Column = new DataColumn(Localization.StringDecoder.CachedString835(), typeof(bool), null, System.Data.MappingType.Element);
                 base.Columns.Add(edge1Column);
                 edge2Column = new DataColumn(Localization.StringDecoder.CachedString836(), typeof(bool), null, System.Data.MappingType.Element);
@@ -220,42 +220,42 @@ namespace Quanodex {
                 base.Columns.Add(edge3Column);
                 edge4Column = new DataColumn(Localization.StringDecoder.CachedString838(), typeof(bool), null, System.Data.MappingType.Element);
                 base.Columns.Add(edge4Column);
-                faceColumn13 = new DataColumn(Localization.StringDecoder.CachedString839(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn13);
-                faceColumn14 = new DataColumn(Localization.StringDecoder.CachedString840(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn14);
-                faceColumn15 = new DataColumn(Localization.StringDecoder.CachedString841(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn15);
-                faceColumn16 = new DataColumn(Localization.StringDecoder.CachedString842(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn16);
-                faceColumn17 = new DataColumn(Localization.StringDecoder.CachedString843(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn17);
-                faceColumn18 = new DataColumn(Localization.StringDecoder.CachedString844(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn18);
-                faceColumn19 = new DataColumn(Localization.StringDecoder.CachedString845(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn19);
-                faceColumn20 = new DataColumn(Localization.StringDecoder.CachedString846(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn20);
-                faceColumn21 = new DataColumn(Localization.StringDecoder.CachedString847(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn21);
-                faceColumn22 = new DataColumn(Localization.StringDecoder.CachedString848(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn22);
-                faceColumn23 = new DataColumn(Localization.StringDecoder.CachedString849(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn23);
-                faceColumn24 = new DataColumn(Localization.StringDecoder.CachedString850(), typeof(double), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn24);
-                faceColumn25 = new DataColumn(Localization.StringDecoder.CachedString851(), typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn25);
-                faceColumn26 = new DataColumn(Localization.StringDecoder.CachedString852(), typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn26);
-                faceColumn27 = new DataColumn(Localization.StringDecoder.CachedString853(), typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn27);
-                faceColumn28 = new DataColumn(Localization.StringDecoder.CachedString854(), typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(faceColumn28);
+                vertexX1Column = new DataColumn(Localization.StringDecoder.CachedString839(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexX1Column);
+                vertexY1Column = new DataColumn(Localization.StringDecoder.CachedString840(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexY1Column);
+                vertexZ1Column = new DataColumn(Localization.StringDecoder.CachedString841(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexZ1Column);
+                vertexX2Column = new DataColumn(Localization.StringDecoder.CachedString842(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexX2Column);
+                vertexY2Column = new DataColumn(Localization.StringDecoder.CachedString843(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexY2Column);
+                vertexZ2Column = new DataColumn(Localization.StringDecoder.CachedString844(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexZ2Column);
+                vertexX3Column = new DataColumn(Localization.StringDecoder.CachedString845(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexX3Column);
+                vertexY3Column = new DataColumn(Localization.StringDecoder.CachedString846(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexY3Column);
+                vertexZ3Column = new DataColumn(Localization.StringDecoder.CachedString847(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexZ3Column);
+                vertexX4Column = new DataColumn(Localization.StringDecoder.CachedString848(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexX4Column);
+                vertexY4Column = new DataColumn(Localization.StringDecoder.CachedString849(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexY4Column);
+                vertexZ4Column = new DataColumn(Localization.StringDecoder.CachedString850(), typeof(double), null, System.Data.MappingType.Element);
+                base.Columns.Add(vertexZ4Column);
+                objectId1Column = new DataColumn(Localization.StringDecoder.CachedString851(), typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(objectId1Column);
+                objectId2Column = new DataColumn(Localization.StringDecoder.CachedString852(), typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(objectId2Column);
+                objectId3Column = new DataColumn(Localization.StringDecoder.CachedString853(), typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(objectId3Column);
+                objectId4Column = new DataColumn(Localization.StringDecoder.CachedString854(), typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(objectId4Column);
                 this.Constraints.Add(new UniqueConstraint(Localization.StringDecoder.CachedString787(), new DataColumn[] {
-                                faceColumn01}, true));
-                faceColumn01.AllowDBNull = false;
-                faceColumn01.Unique = true;
+                                faceIdColumn}, true));
+                faceIdColumn.AllowDBNull = false;
+                faceIdColumn.Unique = true;
             }
 
             public _3D_FaceRow New_3D_FaceRow() {
@@ -315,388 +315,388 @@ namespace Quanodex {
 
             public string _3dfaceid {
                 get {
-                    return ((string)(this[this.faceTable.GetFaceColumn01()]));
+                    return ((string)(this[this.faceTable.GetFaceIdColumn()]));
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn01()] = value;
+                    this[this.faceTable.GetFaceIdColumn()] = value;
                 }
             }
 
             public string Layer {
                 get {
                     try {
-                        return ((string)(this[this.faceTable.Column02()]));
+                        return ((string)(this[this.faceTable.GetLayerColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.Column02()] = value;
+                    this[this.faceTable.GetLayerColumn()] = value;
                 }
             }
 
             public int Color {
                 get {
                     try {
-                        return ((int)(this[this.faceTable.GetFaceColumn03()]));
+                        return ((int)(this[this.faceTable.GetColorColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn03()] = value;
+                    this[this.faceTable.GetColorColumn()] = value;
                 }
             }
 
             public double Linetype {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn04()]));
+                        return ((double)(this[this.faceTable.GetLinetypeColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn04()] = value;
+                    this[this.faceTable.GetLinetypeColumn()] = value;
                 }
             }
 
             public double Linetype_scale {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn05()]));
+                        return ((double)(this[this.faceTable.GetLinetypeScaleColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn05()] = value;
+                    this[this.faceTable.GetLinetypeScaleColumn()] = value;
                 }
             }
 
             public double Plot_style {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn06()]));
+                        return ((double)(this[this.faceTable.GetPlotStyleColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn06()] = value;
+                    this[this.faceTable.GetPlotStyleColumn()] = value;
                 }
             }
 
             public double Lineweight {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn07()]));
+                        return ((double)(this[this.faceTable.GetLineweightColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn07()] = value;
+                    this[this.faceTable.GetLineweightColumn()] = value;
                 }
             }
 
             public double Hyperlink {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn08()]));
+                        return ((double)(this[this.faceTable.GetHyperlinkColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn08()] = value;
+                    this[this.faceTable.GetHyperlinkColumn()] = value;
                 }
             }
 
             public bool Edge_1 {
                 get {
                     try {
-                        return ((bool)(this[this.faceTable.GetFaceColumn09()]));
+                        return ((bool)(this[this.faceTable.GetEdge1Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn09()] = value;
+                    this[this.faceTable.GetEdge1Column()] = value;
                 }
             }
 
             public bool Edge_2 {
                 get {
                     try {
-                        return ((bool)(this[this.faceTable.GetFaceColumn10()]));
+                        return ((bool)(this[this.faceTable.GetEdge2Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn10()] = value;
+                    this[this.faceTable.GetEdge2Column()] = value;
                 }
             }
 
             public bool Edge_3 {
                 get {
                     try {
-                        return ((bool)(this[this.faceTable.GetFaceColumn11()]));
+                        return ((bool)(this[this.faceTable.GetEdge3Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn11()] = value;
+                    this[this.faceTable.GetEdge3Column()] = value;
                 }
             }
 
             public bool Edge_4 {
                 get {
                     try {
-                        return ((bool)(this[this.faceTable.GetFaceColumn12()]));
+                        return ((bool)(this[this.faceTable.GetEdge4Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn12()] = value;
+                    this[this.faceTable.GetEdge4Column()] = value;
                 }
             }
 
             public double Vertex_X1 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn13()]));
+                        return ((double)(this[this.faceTable.GetVertexX1Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn13()] = value;
+                    this[this.faceTable.GetVertexX1Column()] = value;
                 }
             }
 
             public double Vertex_Y1 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn14()]));
+                        return ((double)(this[this.faceTable.GetVertexY1Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn14()] = value;
+                    this[this.faceTable.GetVertexY1Column()] = value;
                 }
             }
 
             public double Vertex_Z1 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn15()]));
+                        return ((double)(this[this.faceTable.GetVertexZ1Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn15()] = value;
+                    this[this.faceTable.GetVertexZ1Column()] = value;
                 }
             }
 
             public double Vertex_X2 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn16()]));
+                        return ((double)(this[this.faceTable.GetVertexX2Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn16()] = value;
+                    this[this.faceTable.GetVertexX2Column()] = value;
                 }
             }
 
             public double Vertex_Y2 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn17()]));
+                        return ((double)(this[this.faceTable.GetVertexY2Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn17()] = value;
+                    this[this.faceTable.GetVertexY2Column()] = value;
                 }
             }
 
             public double Vertex_Z2 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn18()]));
+                        return ((double)(this[this.faceTable.GetVertexZ2Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn18()] = value;
+                    this[this.faceTable.GetVertexZ2Column()] = value;
                 }
             }
 
             public double Vertex_X3 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn19()]));
+                        return ((double)(this[this.faceTable.GetVertexX3Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn19()] = value;
+                    this[this.faceTable.GetVertexX3Column()] = value;
                 }
             }
 
             public double Vertex_Y3 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn20()]));
+                        return ((double)(this[this.faceTable.GetVertexY3Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn20()] = value;
+                    this[this.faceTable.GetVertexY3Column()] = value;
                 }
             }
 
             public double Vertex_Z3 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn21()]));
+                        return ((double)(this[this.faceTable.GetVertexZ3Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn21()] = value;
+                    this[this.faceTable.GetVertexZ3Column()] = value;
                 }
             }
 
             public double Vertex_X4 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn22()]));
+                        return ((double)(this[this.faceTable.GetVertexX4Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn22()] = value;
+                    this[this.faceTable.GetVertexX4Column()] = value;
                 }
             }
 
             public double Vertex_Y4 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn23()]));
+                        return ((double)(this[this.faceTable.GetVertexY4Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn23()] = value;
+                    this[this.faceTable.GetVertexY4Column()] = value;
                 }
             }
 
             public double Vertex_Z4 {
                 get {
                     try {
-                        return ((double)(this[this.faceTable.GetFaceColumn24()]));
+                        return ((double)(this[this.faceTable.GetVertexZ4Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn24()] = value;
+                    this[this.faceTable.GetVertexZ4Column()] = value;
                 }
             }
 
             public string ObjectID1 {
                 get {
                     try {
-                        return ((string)(this[this.faceTable.GetFaceColumn25()]));
+                        return ((string)(this[this.faceTable.GetObjectId1Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn25()] = value;
+                    this[this.faceTable.GetObjectId1Column()] = value;
                 }
             }
 
             public string ObjectID2 {
                 get {
                     try {
-                        return ((string)(this[this.faceTable.GetFaceColumn26()]));
+                        return ((string)(this[this.faceTable.GetObjectId2Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn26()] = value;
+                    this[this.faceTable.GetObjectId2Column()] = value;
                 }
             }
 
             public string ObjectID3 {
                 get {
                     try {
-                        return ((string)(this[this.faceTable.GetFaceColumn27()]));
+                        return ((string)(this[this.faceTable.GetObjectId3Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn27()] = value;
+                    this[this.faceTable.GetObjectId3Column()] = value;
                 }
             }
 
             public string ObjectID4 {
                 get {
                     try {
-                        return ((string)(this[this.faceTable.GetFaceColumn28()]));
+                        return ((string)(this[this.faceTable.GetObjectId4Column()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.faceTable.GetFaceColumn28()] = value;
+                    this[this.faceTable.GetObjectId4Column()] = value;
                 }
             }
 
@@ -710,219 +710,219 @@ namespace Quanodex {
             }
 
             public bool IsLayerNull() {
-                return this.IsNull(this.faceTable.Column02());
+                return this.IsNull(this.faceTable.GetLayerColumn());
             }
 
             public void SetLayerNull() {
-                this[this.faceTable.Column02()] = System.Convert.DBNull;
+                this[this.faceTable.GetLayerColumn()] = System.Convert.DBNull;
             }
 
             public bool IsColorNull() {
-                return this.IsNull(this.faceTable.GetFaceColumn03());
+                return this.IsNull(this.faceTable.GetColorColumn());
             }
 
             public void SetColorNull() {
-                this[this.faceTable.GetFaceColumn03()] = System.Convert.DBNull;
+                this[this.faceTable.GetColorColumn()] = System.Convert.DBNull;
             }
 
             public bool IsLinetypeNull() {
-                return this.IsNull(this.faceTable.GetFaceColumn04());
+                return this.IsNull(this.faceTable.GetLinetypeColumn());
             }
 
             public void SetLinetypeNull() {
-                this[this.faceTable.GetFaceColumn04()] = System.Convert.DBNull;
+                this[this.faceTable.GetLinetypeColumn()] = System.Convert.DBNull;
             }
 
             public bool IsLinetype_scaleNull() {
-                return this.IsNull(this.faceTable.GetFaceColumn05());
+                return this.IsNull(this.faceTable.GetLinetypeScaleColumn());
             }
 
             public void SetLinetype_scaleNull() {
-                this[this.faceTable.GetFaceColumn05()] = System.Convert.DBNull;
+                this[this.faceTable.GetLinetypeScaleColumn()] = System.Convert.DBNull;
             }
 
             public bool IsPlot_styleNull() {
-                return this.IsNull(this.faceTable.GetFaceColumn06());
+                return this.IsNull(this.faceTable.GetPlotStyleColumn());
             }
 
             public void SetPlot_styleNull() {
-                this[this.faceTable.GetFaceColumn06()] = System.Convert.DBNull;
+                this[this.faceTable.GetPlotStyleColumn()] = System.Convert.DBNull;
             }
 
             public bool IsLineweightNull() {
-                return this.IsNull(this.faceTable.GetFaceColumn07());
+                return this.IsNull(this.faceTable.GetLineweightColumn());
             }
 
             public void SetLineweightNull() {
-                this[this.faceTable.GetFaceColumn07()] = System.Convert.DBNull;
+                this[this.faceTable.GetLineweightColumn()] = System.Convert.DBNull;
             }
 
             public bool IsHyperlinkNull() {
-                return this.IsNull(this.faceTable.GetFaceColumn08());
+                return this.IsNull(this.faceTable.GetHyperlinkColumn());
             }
 
             public void SetHyperlinkNull() {
-                this[this.faceTable.GetFaceColumn08()] = System.Convert.DBNull;
+                this[this.faceTable.GetHyperlinkColumn()] = System.Convert.DBNull;
             }
 
             public bool IsEdge_1Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn09());
+                return this.IsNull(this.faceTable.GetEdge1Column());
             }
 
             public void SetEdge_1Null() {
-                this[this.faceTable.GetFaceColumn09()] = System.Convert.DBNull;
+                this[this.faceTable.GetEdge1Column()] = System.Convert.DBNull;
             }
 
             public bool IsEdge_2Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn10());
+                return this.IsNull(this.faceTable.GetEdge2Column());
             }
 
             public void SetEdge_2Null() {
-                this[this.faceTable.GetFaceColumn10()] = System.Convert.DBNull;
+                this[this.faceTable.GetEdge2Column()] = System.Convert.DBNull;
             }
 
             public bool IsEdge_3Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn11());
+                return this.IsNull(this.faceTable.GetEdge3Column());
             }
 
             public void SetEdge_3Null() {
-                this[this.faceTable.GetFaceColumn11()] = System.Convert.DBNull;
+                this[this.faceTable.GetEdge3Column()] = System.Convert.DBNull;
             }
 
             public bool IsEdge_4Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn12());
+                return this.IsNull(this.faceTable.GetEdge4Column());
             }
 
             public void SetEdge_4Null() {
-                this[this.faceTable.GetFaceColumn12()] = System.Convert.DBNull;
+                this[this.faceTable.GetEdge4Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_X1Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn13());
+                return this.IsNull(this.faceTable.GetVertexX1Column());
             }
 
             public void SetVertex_X1Null() {
-                this[this.faceTable.GetFaceColumn13()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexX1Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_Y1Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn14());
+                return this.IsNull(this.faceTable.GetVertexY1Column());
             }
 
             public void SetVertex_Y1Null() {
-                this[this.faceTable.GetFaceColumn14()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexY1Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_Z1Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn15());
+                return this.IsNull(this.faceTable.GetVertexZ1Column());
             }
 
             public void SetVertex_Z1Null() {
-                this[this.faceTable.GetFaceColumn15()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexZ1Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_X2Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn16());
+                return this.IsNull(this.faceTable.GetVertexX2Column());
             }
 
             public void SetVertex_X2Null() {
-                this[this.faceTable.GetFaceColumn16()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexX2Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_Y2Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn17());
+                return this.IsNull(this.faceTable.GetVertexY2Column());
             }
 
             public void SetVertex_Y2Null() {
-                this[this.faceTable.GetFaceColumn17()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexY2Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_Z2Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn18());
+                return this.IsNull(this.faceTable.GetVertexZ2Column());
             }
 
             public void SetVertex_Z2Null() {
-                this[this.faceTable.GetFaceColumn18()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexZ2Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_X3Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn19());
+                return this.IsNull(this.faceTable.GetVertexX3Column());
             }
 
             public void SetVertex_X3Null() {
-                this[this.faceTable.GetFaceColumn19()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexX3Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_Y3Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn20());
+                return this.IsNull(this.faceTable.GetVertexY3Column());
             }
 
             public void SetVertex_Y3Null() {
-                this[this.faceTable.GetFaceColumn20()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexY3Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_Z3Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn21());
+                return this.IsNull(this.faceTable.GetVertexZ3Column());
             }
 
             public void SetVertex_Z3Null() {
-                this[this.faceTable.GetFaceColumn21()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexZ3Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_X4Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn22());
+                return this.IsNull(this.faceTable.GetVertexX4Column());
             }
 
             public void SetVertex_X4Null() {
-                this[this.faceTable.GetFaceColumn22()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexX4Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_Y4Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn23());
+                return this.IsNull(this.faceTable.GetVertexY4Column());
             }
 
             public void SetVertex_Y4Null() {
-                this[this.faceTable.GetFaceColumn23()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexY4Column()] = System.Convert.DBNull;
             }
 
             public bool IsVertex_Z4Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn24());
+                return this.IsNull(this.faceTable.GetVertexZ4Column());
             }
 
             public void SetVertex_Z4Null() {
-                this[this.faceTable.GetFaceColumn24()] = System.Convert.DBNull;
+                this[this.faceTable.GetVertexZ4Column()] = System.Convert.DBNull;
             }
 
             public bool IsObjectID1Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn25());
+                return this.IsNull(this.faceTable.GetObjectId1Column());
             }
 
             public void SetObjectID1Null() {
-                this[this.faceTable.GetFaceColumn25()] = System.Convert.DBNull;
+                this[this.faceTable.GetObjectId1Column()] = System.Convert.DBNull;
             }
 
             public bool IsObjectID2Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn26());
+                return this.IsNull(this.faceTable.GetObjectId2Column());
             }
 
             public void SetObjectID2Null() {
-                this[this.faceTable.GetFaceColumn26()] = System.Convert.DBNull;
+                this[this.faceTable.GetObjectId2Column()] = System.Convert.DBNull;
             }
 
             public bool IsObjectID3Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn27());
+                return this.IsNull(this.faceTable.GetObjectId3Column());
             }
 
             public void SetObjectID3Null() {
-                this[this.faceTable.GetFaceColumn27()] = System.Convert.DBNull;
+                this[this.faceTable.GetObjectId3Column()] = System.Convert.DBNull;
             }
 
             public bool IsObjectID4Null() {
-                return this.IsNull(this.faceTable.GetFaceColumn28());
+                return this.IsNull(this.faceTable.GetObjectId4Column());
             }
 
             public void SetObjectID4Null() {
-                this[this.faceTable.GetFaceColumn28()] = System.Convert.DBNull;
+                this[this.faceTable.GetObjectId4Column()] = System.Convert.DBNull;
             }
         }
             

@@ -103,20 +103,20 @@ namespace Quanodex {
                 this.BuildColumns();
             }
             
-            internal BlockDataTable(global::System.Data.DataTable j) : 
-                    base(j.TableName) {
-                if ((j.CaseSensitive != j.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = j.CaseSensitive;
+            internal BlockDataTable(global::System.Data.DataTable table) : 
+                    base(table.TableName) {
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
                 }
-                if ((j.Locale.ToString() != j.DataSet.Locale.ToString())) {
-                    this.Locale = j.Locale;
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
                 }
-                if ((j.Namespace != j.DataSet.Namespace)) {
-                    this.Namespace = j.Namespace;
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
                 }
-                this.Prefix = j.Prefix;
-                this.MinimumCapacity = j.MinimumCapacity;
-                this.DisplayExpression = j.DisplayExpression;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+                this.DisplayExpression = table.DisplayExpression;
             }
             
             [global::System.ComponentModel.Browsable(false)]
@@ -241,8 +241,8 @@ namespace Quanodex {
             }
             
             public BlockRow AddBlockRow(string OwnerHandle, string BlockID, string Layer, string BlockName, string BlockName2, bool AnonymousBlock, bool NonConstantAttributes, bool ExternalReference, bool XrefOverlay, bool ExternallyDependent, bool ResolvedExternalReference, bool ReferencedExternalReference, double X, double Y, double Z, string XrefPathName, string BlockDescription) {
-                BlockRow j = ((BlockRow)(this.NewRow()));
-                j.ItemArray = new object[] {
+                BlockRow rowBlockRow = ((BlockRow)(this.NewRow()));
+                rowBlockRow.ItemArray = new object[] {
                         OwnerHandle,
                         BlockID,
                         Layer,
@@ -260,8 +260,8 @@ namespace Quanodex {
                         Z,
                         XrefPathName,
                         BlockDescription};
-                this.Rows.Add(j);
-                return j;
+                this.Rows.Add(rowBlockRow);
+                return rowBlockRow;
             }
             
             public BlockRow FindByBlockID(string BlockID) {
@@ -274,9 +274,9 @@ namespace Quanodex {
             }
             
             public override global::System.Data.DataTable Clone() {
-                BlockDataTable j = ((BlockDataTable)(base.Clone()));
-                j.BindColumns();
-                return j;
+                BlockDataTable cln = ((BlockDataTable)(base.Clone()));
+                cln.BindColumns();
+                return cln;
             }
             
             protected override global::System.Data.DataTable CreateInstance() {
@@ -397,8 +397,8 @@ namespace Quanodex {
             
             private BlockDataTable blockTable;
 
-            internal BlockRow(global::System.Data.DataRowBuilder f) : 
-                    base(f) {
+            internal BlockRow(global::System.Data.DataRowBuilder builder) : 
+                    base(builder) {
                 this.blockTable = ((BlockDataTable)(this.Table));
             }
             
@@ -407,8 +407,8 @@ namespace Quanodex {
                     try {
                         return ((string)(this[this.blockTable.OwnerHandleColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -430,8 +430,8 @@ namespace Quanodex {
                     try {
                         return ((string)(this[this.blockTable.LayerColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -444,8 +444,8 @@ namespace Quanodex {
                     try {
                         return ((string)(this[this.blockTable.BlockNameColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -458,8 +458,8 @@ namespace Quanodex {
                     try {
                         return ((string)(this[this.blockTable.BlockName2Column()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -472,8 +472,8 @@ namespace Quanodex {
                     try {
                         return ((bool)(this[this.blockTable.AnonymousBlockColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -486,8 +486,8 @@ namespace Quanodex {
                     try {
                         return ((bool)(this[this.blockTable.NonConstantAttributesColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -500,8 +500,8 @@ namespace Quanodex {
                     try {
                         return ((bool)(this[this.blockTable.ExternalReferenceColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -514,8 +514,8 @@ namespace Quanodex {
                     try {
                         return ((bool)(this[this.blockTable.XrefOverlayColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -528,8 +528,8 @@ namespace Quanodex {
                     try {
                         return ((bool)(this[this.blockTable.ExternallyDependentColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -542,8 +542,8 @@ namespace Quanodex {
                     try {
                         return ((bool)(this[this.blockTable.ResolvedExternalReferenceColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -556,8 +556,8 @@ namespace Quanodex {
                     try {
                         return ((bool)(this[this.blockTable.ReferencedExternalReferenceColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -570,8 +570,8 @@ namespace Quanodex {
                     try {
                         return ((double)(this[this.blockTable.XColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -584,8 +584,8 @@ namespace Quanodex {
                     try {
                         return ((double)(this[this.blockTable.YColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -598,8 +598,8 @@ namespace Quanodex {
                     try {
                         return ((double)(this[this.blockTable.ZColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -612,8 +612,8 @@ namespace Quanodex {
                     try {
                         return ((string)(this[this.blockTable.XrefPathNameColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -626,8 +626,8 @@ namespace Quanodex {
                     try {
                         return ((string)(this[this.blockTable.BlockDescriptionColumn()]));
                     }
-                    catch (global::System.InvalidCastException g) {
-                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), g);
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
@@ -798,41 +798,41 @@ namespace Quanodex {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class InsertDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn column1;
+            private global::System.Data.DataColumn insertIdColumn;
 
             private global::System.Data.DataColumn blockIdColumn;
 
             private global::System.Data.DataColumn blockNameColumn;
 
-            private global::System.Data.DataColumn column2Alt;
+            private global::System.Data.DataColumn layerColumn;
 
-            private global::System.Data.DataColumn column3;
+            private global::System.Data.DataColumn xColumn;
 
-            private global::System.Data.DataColumn column3Alt;
+            private global::System.Data.DataColumn yColumn;
 
-            private global::System.Data.DataColumn column4;
+            private global::System.Data.DataColumn zColumn;
 
-            private global::System.Data.DataColumn column4Alt;
+            private global::System.Data.DataColumn xScaleColumn;
 
-            private global::System.Data.DataColumn column5;
+            private global::System.Data.DataColumn yScaleColumn;
 
-            private global::System.Data.DataColumn column5Alt;
+            private global::System.Data.DataColumn zScaleColumn;
 
-            private global::System.Data.DataColumn column6;
+            private global::System.Data.DataColumn xExtrusionColumn;
 
-            private global::System.Data.DataColumn column6Alt;
+            private global::System.Data.DataColumn yExtrusionColumn;
 
-            private global::System.Data.DataColumn column7;
+            private global::System.Data.DataColumn zExtrusionColumn;
 
-            private global::System.Data.DataColumn column7Alt;
+            private global::System.Data.DataColumn rotationAngleColumn;
 
-            private global::System.Data.DataColumn column8;
+            private global::System.Data.DataColumn columnSpacingColumn;
 
-            private global::System.Data.DataColumn column8Alt;
+            private global::System.Data.DataColumn rowSpacingColumn;
 
-            private global::System.Data.DataColumn column9;
+            private global::System.Data.DataColumn columnCountColumn;
 
-            private global::System.Data.DataColumn column9Alt;
+            private global::System.Data.DataColumn rowCountColumn;
 
             private InsertRowChangeEventHandler insertRowChangedHandler;
 
@@ -847,20 +847,20 @@ namespace Quanodex {
                 this.CreateColumns();
             }
             
-            internal InsertDataTable(global::System.Data.DataTable k) : 
-                    base(k.TableName) {
-                if ((k.CaseSensitive != k.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = k.CaseSensitive;
+            internal InsertDataTable(global::System.Data.DataTable table) : 
+                    base(table.TableName) {
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
                 }
-                if ((k.Locale.ToString() != k.DataSet.Locale.ToString())) {
-                    this.Locale = k.Locale;
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
                 }
-                if ((k.Namespace != k.DataSet.Namespace)) {
-                    this.Namespace = k.Namespace;
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
                 }
-                this.Prefix = k.Prefix;
-                this.MinimumCapacity = k.MinimumCapacity;
-                this.DisplayExpression = k.DisplayExpression;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+                this.DisplayExpression = table.DisplayExpression;
             }
             
             [global::System.ComponentModel.Browsable(false)]
@@ -870,76 +870,76 @@ namespace Quanodex {
                 }
             }
             
-            internal global::System.Data.DataColumn Column1() {
-                return this.column1;
+            internal global::System.Data.DataColumn InsertIdColumn() {
+                return this.insertIdColumn;
             }
             
-            internal global::System.Data.DataColumn Column1Alt() {
+            internal global::System.Data.DataColumn BlockIdColumn() {
                 return this.blockIdColumn;
             }
             
-            internal global::System.Data.DataColumn Column2() {
+            internal global::System.Data.DataColumn BlockNameColumn() {
                 return this.blockNameColumn;
             }
             
-            internal global::System.Data.DataColumn Column2Alt() {
-                return this.column2Alt;
+            internal global::System.Data.DataColumn LayerColumn() {
+                return this.layerColumn;
             }
             
-            internal global::System.Data.DataColumn Column3() {
-                return this.column3;
+            internal global::System.Data.DataColumn XColumn() {
+                return this.xColumn;
             }
             
-            internal global::System.Data.DataColumn Column3Alt() {
-                return this.column3Alt;
+            internal global::System.Data.DataColumn YColumn() {
+                return this.yColumn;
             }
             
-            internal global::System.Data.DataColumn Column4() {
-                return this.column4;
+            internal global::System.Data.DataColumn ZColumn() {
+                return this.zColumn;
             }
             
-            internal global::System.Data.DataColumn Column4Alt() {
-                return this.column4Alt;
+            internal global::System.Data.DataColumn XScaleColumn() {
+                return this.xScaleColumn;
             }
             
-            internal global::System.Data.DataColumn Column5() {
-                return this.column5;
+            internal global::System.Data.DataColumn YScaleColumn() {
+                return this.yScaleColumn;
             }
             
-            internal global::System.Data.DataColumn Column5Alt() {
-                return this.column5Alt;
+            internal global::System.Data.DataColumn ZScaleColumn() {
+                return this.zScaleColumn;
             }
             
-            internal global::System.Data.DataColumn Column6() {
-                return this.column6;
+            internal global::System.Data.DataColumn XExtrusionColumn() {
+                return this.xExtrusionColumn;
             }
             
-            internal global::System.Data.DataColumn Column6Alt() {
-                return this.column6Alt;
+            internal global::System.Data.DataColumn YExtrusionColumn() {
+                return this.yExtrusionColumn;
             }
             
-            internal global::System.Data.DataColumn Column7() {
-                return this.column7;
+            internal global::System.Data.DataColumn ZExtrusionColumn() {
+                return this.zExtrusionColumn;
             }
             
-            internal global::System.Data.DataColumn Column7Alt() {
-                return this.column7Alt;
+            internal global::System.Data.DataColumn RotationAngleColumn() {
+                return this.rotationAngleColumn;
             }
             
-            internal global::System.Data.DataColumn Column8() {
-                return this.column8;
+            internal global::System.Data.DataColumn ColumnSpacingColumn() {
+                return this.columnSpacingColumn;
             }
             
-            internal global::System.Data.DataColumn Column8Alt() {
-                return this.column8Alt;
+            internal global::System.Data.DataColumn RowSpacingColumn() {
+                return this.rowSpacingColumn;
             }
             
-            internal global::System.Data.DataColumn Column9() {
-                return this.column9;
+            internal global::System.Data.DataColumn ColumnCountColumn() {
+                return this.columnCountColumn;
             }
             
-            internal global::System.Data.DataColumn Column9Alt() {
-                return this.column9Alt;
+            internal global::System.Data.DataColumn RowCountColumn() {
+                return this.rowCountColumn;
             }
             
             public InsertRow this[int index] {

@@ -3,13 +3,13 @@ namespace Quanodex {
         public partial class LineDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn layerColumn;
             
-            private global::System.Data.DataColumn lineColumn2;
+            private global::System.Data.DataColumn lineIdColumn;
             
-            private global::System.Data.DataColumn lineColumn3;
+            private global::System.Data.DataColumn startXColumn;
             
-            private global::System.Data.DataColumn lineColumn4;
+            private global::System.Data.DataColumn startYColumn;
             
-            private global::System.Data.DataColumn lineColumn5;
+            private global::System.Data.DataColumn startZColumn;
             
             private global::System.Data.DataColumn endXColumn;
             
@@ -66,10 +66,10 @@ namespace Quanodex {
             
             internal void BindColumns() {
                 this.layerColumn = base.Columns[global::Localization.StringDecoder.CachedString775()];
-                this.lineColumn2 = base.Columns[global::Localization.StringDecoder.CachedString855()];
-                this.lineColumn3 = base.Columns[global::Localization.StringDecoder.CachedString856()];
-                this.lineColumn4 = base.Columns[global::Localization.StringDecoder.CachedString857()];
-                this.lineColumn5 = base.Columns[global::Localization.StringDecoder.CachedString858()];
+                this.lineIdColumn = base.Columns[global::Localization.StringDecoder.CachedString855()];
+                this.startXColumn = base.Columns[global::Localization.StringDecoder.CachedString856()];
+                this.startYColumn = base.Columns[global::Localization.StringDecoder.CachedString857()];
+                this.startZColumn = base.Columns[global::Localization.StringDecoder.CachedString858()];
                 this.endXColumn = base.Columns[global::Localization.StringDecoder.CachedString859()];
                 this.endYColumn = base.Columns[global::Localization.StringDecoder.CachedString860()];
                 this.endZColumn = base.Columns[global::Localization.StringDecoder.CachedString861()];
@@ -78,14 +78,14 @@ namespace Quanodex {
             private void InitializeColumns() {
                 this.layerColumn = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString775(), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.layerColumn);
-                this.lineColumn2 = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString855(), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.lineColumn2);
-                this.lineColumn3 = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString856(), typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.lineColumn3);
-                this.lineColumn4 = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString857(), typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.lineColumn4);
-                this.lineColumn5 = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString858(), typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.lineColumn5);
+                this.lineIdColumn = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString855(), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.lineIdColumn);
+                this.startXColumn = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString856(), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.startXColumn);
+                this.startYColumn = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString857(), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.startYColumn);
+                this.startZColumn = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString858(), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.startZColumn);
                 this.endXColumn = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString859(), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.endXColumn);
                 this.endYColumn = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString860(), typeof(double), null, global::System.Data.MappingType.Element);
@@ -93,10 +93,10 @@ namespace Quanodex {
                 this.endZColumn = new global::System.Data.DataColumn(global::Localization.StringDecoder.CachedString861(), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.endZColumn);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint(global::Localization.StringDecoder.CachedString787(), new global::System.Data.DataColumn[] {
-                                this.lineColumn2,
+                                this.lineIdColumn,
                                 this.layerColumn}, true));
                 this.layerColumn.AllowDBNull = false;
-                this.lineColumn2.AllowDBNull = false;
+                this.lineIdColumn.AllowDBNull = false;
             }
             
             public LineRow NewLineRow() {
@@ -155,103 +155,103 @@ namespace Quanodex {
             
             public string Layer {
                 get {
-                    return ((string)(this[this.lineTable.GetLineColumn1()]));
+                    return ((string)(this[this.lineTable.GetLayerColumn()]));
                 }
                 set {
-                    this[this.lineTable.GetLineColumn1()] = value;
+                    this[this.lineTable.GetLayerColumn()] = value;
                 }
             }
             
             public string lineid {
                 get {
-                    return ((string)(this[this.lineTable.GetLineColumn2()]));
+                    return ((string)(this[this.lineTable.GetLineIdColumn()]));
                 }
                 set {
-                    this[this.lineTable.GetLineColumn2()] = value;
+                    this[this.lineTable.GetLineIdColumn()] = value;
                 }
             }
             
             public double Start_X {
                 get {
                     try {
-                        return ((double)(this[this.lineTable.GetLineColumn3()]));
+                        return ((double)(this[this.lineTable.GetStartXColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.lineTable.GetLineColumn3()] = value;
+                    this[this.lineTable.GetStartXColumn()] = value;
                 }
             }
             
             public double Start_Y {
                 get {
                     try {
-                        return ((double)(this[this.lineTable.GetLineColumn4()]));
+                        return ((double)(this[this.lineTable.GetStartYColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.lineTable.GetLineColumn4()] = value;
+                    this[this.lineTable.GetStartYColumn()] = value;
                 }
             }
             
             public double Start_Z {
                 get {
                     try {
-                        return ((double)(this[this.lineTable.GetLineColumn5()]));
+                        return ((double)(this[this.lineTable.GetStartZColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.lineTable.GetLineColumn5()] = value;
+                    this[this.lineTable.GetStartZColumn()] = value;
                 }
             }
             
             public double End_X {
                 get {
                     try {
-                        return ((double)(this[this.lineTable.GetLineColumn6()]));
+                        return ((double)(this[this.lineTable.GetEndXColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.lineTable.GetLineColumn6()] = value;
+                    this[this.lineTable.GetEndXColumn()] = value;
                 }
             }
             
             public double End_Y {
                 get {
                     try {
-                        return ((double)(this[this.lineTable.GetLineColumn7()]));
+                        return ((double)(this[this.lineTable.GetEndYColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.lineTable.GetLineColumn7()] = value;
+                    this[this.lineTable.GetEndYColumn()] = value;
                 }
             }
             
             public double End_Z {
                 get {
                     try {
-                        return ((double)(this[this.lineTable.GetLineColumn8()]));
+                        return ((double)(this[this.lineTable.GetEndZColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.lineTable.GetLineColumn8()] = value;
+                    this[this.lineTable.GetEndZColumn()] = value;
                 }
             }
             
@@ -265,51 +265,51 @@ namespace Quanodex {
             }
             
             public bool IsStart_XNull() {
-                return this.IsNull(this.lineTable.GetLineColumn3());
+                return this.IsNull(this.lineTable.GetStartXColumn());
             }
             
             public void SetStart_XNull() {
-                this[this.lineTable.GetLineColumn3()] = global::System.Convert.DBNull;
+                this[this.lineTable.GetStartXColumn()] = global::System.Convert.DBNull;
             }
             
             public bool IsStart_YNull() {
-                return this.IsNull(this.lineTable.GetLineColumn4());
+                return this.IsNull(this.lineTable.GetStartYColumn());
             }
             
             public void SetStart_YNull() {
-                this[this.lineTable.GetLineColumn4()] = global::System.Convert.DBNull;
+                this[this.lineTable.GetStartYColumn()] = global::System.Convert.DBNull;
             }
             
             public bool IsStart_ZNull() {
-                return this.IsNull(this.lineTable.GetLineColumn5());
+                return this.IsNull(this.lineTable.GetStartZColumn());
             }
             
             public void SetStart_ZNull() {
-                this[this.lineTable.GetLineColumn5()] = global::System.Convert.DBNull;
+                this[this.lineTable.GetStartZColumn()] = global::System.Convert.DBNull;
             }
             
             public bool IsEnd_XNull() {
-                return this.IsNull(this.lineTable.GetLineColumn6());
+                return this.IsNull(this.lineTable.GetEndXColumn());
             }
             
             public void SetEnd_XNull() {
-                this[this.lineTable.GetLineColumn6()] = global::System.Convert.DBNull;
+                this[this.lineTable.GetEndXColumn()] = global::System.Convert.DBNull;
             }
             
             public bool IsEnd_YNull() {
-                return this.IsNull(this.lineTable.GetLineColumn7());
+                return this.IsNull(this.lineTable.GetEndYColumn());
             }
             
             public void SetEnd_YNull() {
-                this[this.lineTable.GetLineColumn7()] = global::System.Convert.DBNull;
+                this[this.lineTable.GetEndYColumn()] = global::System.Convert.DBNull;
             }
             
             public bool IsEnd_ZNull() {
-                return this.IsNull(this.lineTable.GetLineColumn8());
+                return this.IsNull(this.lineTable.GetEndZColumn());
             }
             
             public void SetEnd_ZNull() {
-                this[this.lineTable.GetLineColumn8()] = global::System.Convert.DBNull;
+                this[this.lineTable.GetEndZColumn()] = global::System.Convert.DBNull;
             }
         }
         

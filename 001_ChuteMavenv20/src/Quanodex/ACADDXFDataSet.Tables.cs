@@ -30,35 +30,35 @@ namespace Quanodex {
                 }
             }
 
-            internal DataColumn GetLineColumn1() {
+            internal DataColumn GetLayerColumn() {
                 return this.layerColumn;
             }
 
-            internal DataColumn GetLineColumn2() {
-                return this.lineColumn2;
+            internal DataColumn GetLineIdColumn() {
+                return this.lineIdColumn;
             }
 
-            internal DataColumn GetLineColumn3() {
-                return this.lineColumn3;
+            internal DataColumn GetStartXColumn() {
+                return this.startXColumn;
             }
 
-            internal DataColumn GetLineColumn4() {
-                return this.lineColumn4;
+            internal DataColumn GetStartYColumn() {
+                return this.startYColumn;
             }
 
-            internal DataColumn GetLineColumn5() {
-                return this.lineColumn5;
+            internal DataColumn GetStartZColumn() {
+                return this.startZColumn;
             }
 
-            internal DataColumn GetLineColumn6() {
+            internal DataColumn GetEndXColumn() {
                 return this.endXColumn;
             }
 
-            internal DataColumn GetLineColumn7() {
+            internal DataColumn GetEndYColumn() {
                 return this.endYColumn;
             }
 
-            internal DataColumn GetLineColumn8() {
+            internal DataColumn GetEndZColumn() {
                 return this.endZColumn;
             }
 
@@ -629,63 +629,63 @@ namespace Quanodex {
             }
 
             internal void BindColumns() {
-                this.column1 = base.Columns["InsertID"];
+                this.insertIdColumn = base.Columns["InsertID"];
                 this.blockIdColumn = base.Columns["BlockID"];
                 this.blockNameColumn = base.Columns["BlockName"];
-                this.column2Alt = base.Columns["Layer"];
-                this.column3 = base.Columns["X"];
-                this.column3Alt = base.Columns["Y"];
-                this.column4 = base.Columns["Z"];
-                this.column4Alt = base.Columns["XScale"];
-                this.column5 = base.Columns["YScale"];
-                this.column5Alt = base.Columns["ZScale"];
-                this.column6 = base.Columns["XExtrusion"];
-                this.column6Alt = base.Columns["YExtrusion"];
-                this.column7 = base.Columns["ZExtrusion"];
-                this.column7Alt = base.Columns["RotationAngle"];
-                this.column8 = base.Columns["ColumnSpacing"];
-                this.column8Alt = base.Columns["RowSpacing"];
-                this.column9 = base.Columns["ColumnCount"];
-                this.column9Alt = base.Columns["RowCount"];
+                this.layerColumn = base.Columns["Layer"];
+                this.xColumn = base.Columns["X"];
+                this.yColumn = base.Columns["Y"];
+                this.zColumn = base.Columns["Z"];
+                this.xScaleColumn = base.Columns["XScale"];
+                this.yScaleColumn = base.Columns["YScale"];
+                this.zScaleColumn = base.Columns["ZScale"];
+                this.xExtrusionColumn = base.Columns["XExtrusion"];
+                this.yExtrusionColumn = base.Columns["YExtrusion"];
+                this.zExtrusionColumn = base.Columns["ZExtrusion"];
+                this.rotationAngleColumn = base.Columns["RotationAngle"];
+                this.columnSpacingColumn = base.Columns["ColumnSpacing"];
+                this.rowSpacingColumn = base.Columns["RowSpacing"];
+                this.columnCountColumn = base.Columns["ColumnCount"];
+                this.rowCountColumn = base.Columns["RowCount"];
             }
 
             private void CreateColumns() {
-                this.column1 = new DataColumn("InsertID", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.column1);
+                this.insertIdColumn = new DataColumn("InsertID", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.insertIdColumn);
                 this.blockIdColumn = new DataColumn("BlockID", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.blockIdColumn);
                 this.blockNameColumn = new DataColumn("BlockName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.blockNameColumn);
-                this.column2Alt = new DataColumn("Layer", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.column2Alt);
-                this.column3 = new DataColumn("X", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column3);
-                this.column3Alt = new DataColumn("Y", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column3Alt);
-                this.column4 = new DataColumn("Z", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column4);
-                this.column4Alt = new DataColumn("XScale", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column4Alt);
-                this.column5 = new DataColumn("YScale", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column5);
-                this.column5Alt = new DataColumn("ZScale", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column5Alt);
-                this.column6 = new DataColumn("XExtrusion", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column6);
-                this.column6Alt = new DataColumn("YExtrusion", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column6Alt);
-                this.column7 = new DataColumn("ZExtrusion", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column7);
-                this.column7Alt = new DataColumn("RotationAngle", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column7Alt);
-                this.column8 = new DataColumn("ColumnSpacing", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column8);
-                this.column8Alt = new DataColumn("RowSpacing", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.column8Alt);
-                this.column9 = new DataColumn("ColumnCount", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.column9);
-                this.column9Alt = new DataColumn("RowCount", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.column9Alt);
+                this.layerColumn = new DataColumn("Layer", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.layerColumn);
+                this.xColumn = new DataColumn("X", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.xColumn);
+                this.yColumn = new DataColumn("Y", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.yColumn);
+                this.zColumn = new DataColumn("Z", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.zColumn);
+                this.xScaleColumn = new DataColumn("XScale", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.xScaleColumn);
+                this.yScaleColumn = new DataColumn("YScale", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.yScaleColumn);
+                this.zScaleColumn = new DataColumn("ZScale", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.zScaleColumn);
+                this.xExtrusionColumn = new DataColumn("XExtrusion", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.xExtrusionColumn);
+                this.yExtrusionColumn = new DataColumn("YExtrusion", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.yExtrusionColumn);
+                this.zExtrusionColumn = new DataColumn("ZExtrusion", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.zExtrusionColumn);
+                this.rotationAngleColumn = new DataColumn("RotationAngle", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.rotationAngleColumn);
+                this.columnSpacingColumn = new DataColumn("ColumnSpacing", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.columnSpacingColumn);
+                this.rowSpacingColumn = new DataColumn("RowSpacing", typeof(double), null, MappingType.Element);
+                base.Columns.Add(this.rowSpacingColumn);
+                this.columnCountColumn = new DataColumn("ColumnCount", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.columnCountColumn);
+                this.rowCountColumn = new DataColumn("RowCount", typeof(int), null, MappingType.Element);
+                base.Columns.Add(this.rowCountColumn);
             }
 
             public InsertRow NewInsertRow() {
@@ -717,273 +717,273 @@ namespace Quanodex {
             public string InsertID {
                 get {
                     try {
-                        return ((string)(this[this.insertTable.Column1()]));
+                        return ((string)(this[this.insertTable.InsertIdColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column1()] = value;
+                    this[this.insertTable.InsertIdColumn()] = value;
                 }
             }
 
             public string BlockID {
                 get {
                     try {
-                        return ((string)(this[this.insertTable.Column1Alt()]));
+                        return ((string)(this[this.insertTable.BlockIdColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column1Alt()] = value;
+                    this[this.insertTable.BlockIdColumn()] = value;
                 }
             }
 
             public string BlockName {
                 get {
                     try {
-                        return ((string)(this[this.insertTable.Column2()]));
+                        return ((string)(this[this.insertTable.BlockNameColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column2()] = value;
+                    this[this.insertTable.BlockNameColumn()] = value;
                 }
             }
 
             public string Layer {
                 get {
                     try {
-                        return ((string)(this[this.insertTable.Column2Alt()]));
+                        return ((string)(this[this.insertTable.LayerColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column2Alt()] = value;
+                    this[this.insertTable.LayerColumn()] = value;
                 }
             }
 
             public double X {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column3()]));
+                        return ((double)(this[this.insertTable.XColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column3()] = value;
+                    this[this.insertTable.XColumn()] = value;
                 }
             }
 
             public double Y {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column3Alt()]));
+                        return ((double)(this[this.insertTable.YColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column3Alt()] = value;
+                    this[this.insertTable.YColumn()] = value;
                 }
             }
 
             public double Z {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column4()]));
+                        return ((double)(this[this.insertTable.ZColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column4()] = value;
+                    this[this.insertTable.ZColumn()] = value;
                 }
             }
 
             public double XScale {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column4Alt()]));
+                        return ((double)(this[this.insertTable.XScaleColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column4Alt()] = value;
+                    this[this.insertTable.XScaleColumn()] = value;
                 }
             }
 
             public double YScale {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column5()]));
+                        return ((double)(this[this.insertTable.YScaleColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column5()] = value;
+                    this[this.insertTable.YScaleColumn()] = value;
                 }
             }
 
             public double ZScale {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column5Alt()]));
+                        return ((double)(this[this.insertTable.ZScaleColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column5Alt()] = value;
+                    this[this.insertTable.ZScaleColumn()] = value;
                 }
             }
 
             public double XExtrusion {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column6()]));
+                        return ((double)(this[this.insertTable.XExtrusionColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column6()] = value;
+                    this[this.insertTable.XExtrusionColumn()] = value;
                 }
             }
 
             public double YExtrusion {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column6Alt()]));
+                        return ((double)(this[this.insertTable.YExtrusionColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column6Alt()] = value;
+                    this[this.insertTable.YExtrusionColumn()] = value;
                 }
             }
 
             public double ZExtrusion {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column7()]));
+                        return ((double)(this[this.insertTable.ZExtrusionColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column7()] = value;
+                    this[this.insertTable.ZExtrusionColumn()] = value;
                 }
             }
 
             public double RotationAngle {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column7Alt()]));
+                        return ((double)(this[this.insertTable.RotationAngleColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column7Alt()] = value;
+                    this[this.insertTable.RotationAngleColumn()] = value;
                 }
             }
 
             public double ColumnSpacing {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column8()]));
+                        return ((double)(this[this.insertTable.ColumnSpacingColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column8()] = value;
+                    this[this.insertTable.ColumnSpacingColumn()] = value;
                 }
             }
 
             public double RowSpacing {
                 get {
                     try {
-                        return ((double)(this[this.insertTable.Column8Alt()]));
+                        return ((double)(this[this.insertTable.RowSpacingColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column8Alt()] = value;
+                    this[this.insertTable.RowSpacingColumn()] = value;
                 }
             }
 
             public int ColumnCount {
                 get {
                     try {
-                        return ((int)(this[this.insertTable.Column9()]));
+                        return ((int)(this[this.insertTable.ColumnCountColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column9()] = value;
+                    this[this.insertTable.ColumnCountColumn()] = value;
                 }
             }
 
             public int RowCount {
                 get {
                     try {
-                        return ((int)(this[this.insertTable.Column9Alt()]));
+                        return ((int)(this[this.insertTable.RowCountColumn()]));
                     }
                     catch (InvalidCastException e) {
                         throw new StrongTypingException(Localization.StringDecoder.CachedString788(), e);
                     }
                 }
                 set {
-                    this[this.insertTable.Column9Alt()] = value;
+                    this[this.insertTable.RowCountColumn()] = value;
                 }
             }
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
         public partial class _3D_FaceDataTable {
-            private DataColumn faceColumn01;
+            private DataColumn faceIdColumn;
 
-            private DataColumn faceColumn02;
+            private DataColumn layerColumn;
 
             private DataColumn colorColumn;
 
-            private DataColumn faceColumn04;
+            private DataColumn linetypeColumn;
 
-            private DataColumn faceColumn05;
+            private DataColumn linetypeScaleColumn;
 
-            private DataColumn faceColumn06;
+            private DataColumn plotStyleColumn;
 
-            private DataColumn faceColumn07;
+            private DataColumn lineweightColumn;
 
-            private DataColumn faceColumn08;
+            private DataColumn hyperlinkColumn;
 
             private DataColumn edge1Column;
 
@@ -993,37 +993,37 @@ namespace Quanodex {
 
             private DataColumn edge4Column;
 
-            private DataColumn faceColumn13;
+            private DataColumn vertexX1Column;
 
-            private DataColumn faceColumn14;
+            private DataColumn vertexY1Column;
 
-            private DataColumn faceColumn15;
+            private DataColumn vertexZ1Column;
 
-            private DataColumn faceColumn16;
+            private DataColumn vertexX2Column;
 
-            private DataColumn faceColumn17;
+            private DataColumn vertexY2Column;
 
-            private DataColumn faceColumn18;
+            private DataColumn vertexZ2Column;
 
-            private DataColumn faceColumn19;
+            private DataColumn vertexX3Column;
 
-            private DataColumn faceColumn20;
+            private DataColumn vertexY3Column;
 
-            private DataColumn faceColumn21;
+            private DataColumn vertexZ3Column;
 
-            private DataColumn faceColumn22;
+            private DataColumn vertexX4Column;
 
-            private DataColumn faceColumn23;
+            private DataColumn vertexY4Column;
 
-            private DataColumn faceColumn24;
+            private DataColumn vertexZ4Column;
 
-            private DataColumn faceColumn25;
+            private DataColumn objectId1Column;
 
-            private DataColumn faceColumn26;
+            private DataColumn objectId2Column;
 
-            private DataColumn faceColumn27;
+            private DataColumn objectId3Column;
 
-            private DataColumn faceColumn28;
+            private DataColumn objectId4Column;
 
             private _3D_FaceRowChangeEventHandler rowChangedHandler;
 
@@ -1054,116 +1054,116 @@ namespace Quanodex {
                 this.DisplayExpression = table.DisplayExpression;
             }
 
-            internal DataColumn GetFaceColumn01() {
-                return this.faceColumn01;
+            internal DataColumn GetFaceIdColumn() {
+                return this.faceIdColumn;
             }
 
-            internal DataColumn Column02() {
-                return this.faceColumn02;
+            internal DataColumn GetLayerColumn() {
+                return this.layerColumn;
             }
 
-            internal DataColumn GetFaceColumn03() {
+            internal DataColumn GetColorColumn() {
                 return this.colorColumn;
             }
 
-            internal DataColumn GetFaceColumn04() {
-                return this.faceColumn04;
+            internal DataColumn GetLinetypeColumn() {
+                return this.linetypeColumn;
             }
 
-            internal DataColumn GetFaceColumn05() {
-                return this.faceColumn05;
+            internal DataColumn GetLinetypeScaleColumn() {
+                return this.linetypeScaleColumn;
             }
 
-            internal DataColumn GetFaceColumn06() {
-                return this.faceColumn06;
+            internal DataColumn GetPlotStyleColumn() {
+                return this.plotStyleColumn;
             }
 
-            internal DataColumn GetFaceColumn07() {
-                return this.faceColumn07;
+            internal DataColumn GetLineweightColumn() {
+                return this.lineweightColumn;
             }
 
-            internal DataColumn GetFaceColumn08() {
-                return this.faceColumn08;
+            internal DataColumn GetHyperlinkColumn() {
+                return this.hyperlinkColumn;
             }
 
-            internal DataColumn GetFaceColumn09() {
+            internal DataColumn GetEdge1Column() {
                 return this.edge1Column;
             }
 
-            internal DataColumn GetFaceColumn10() {
+            internal DataColumn GetEdge2Column() {
                 return this.edge2Column;
             }
 
-            internal DataColumn GetFaceColumn11() {
+            internal DataColumn GetEdge3Column() {
                 return this.edge3Column;
             }
 
-            internal DataColumn GetFaceColumn12() {
+            internal DataColumn GetEdge4Column() {
                 return this.edge4Column;
             }
 
-            internal DataColumn GetFaceColumn13() {
-                return this.faceColumn13;
+            internal DataColumn GetVertexX1Column() {
+                return this.vertexX1Column;
             }
 
-            internal DataColumn GetFaceColumn14() {
-                return this.faceColumn14;
+            internal DataColumn GetVertexY1Column() {
+                return this.vertexY1Column;
             }
 
-            internal DataColumn GetFaceColumn15() {
-                return this.faceColumn15;
+            internal DataColumn GetVertexZ1Column() {
+                return this.vertexZ1Column;
             }
 
-            internal DataColumn GetFaceColumn16() {
-                return this.faceColumn16;
+            internal DataColumn GetVertexX2Column() {
+                return this.vertexX2Column;
             }
 
-            internal DataColumn GetFaceColumn17() {
-                return this.faceColumn17;
+            internal DataColumn GetVertexY2Column() {
+                return this.vertexY2Column;
             }
 
-            internal DataColumn GetFaceColumn18() {
-                return this.faceColumn18;
+            internal DataColumn GetVertexZ2Column() {
+                return this.vertexZ2Column;
             }
 
-            internal DataColumn GetFaceColumn19() {
-                return this.faceColumn19;
+            internal DataColumn GetVertexX3Column() {
+                return this.vertexX3Column;
             }
 
-            internal DataColumn GetFaceColumn20() {
-                return this.faceColumn20;
+            internal DataColumn GetVertexY3Column() {
+                return this.vertexY3Column;
             }
 
-            internal DataColumn GetFaceColumn21() {
-                return this.faceColumn21;
+            internal DataColumn GetVertexZ3Column() {
+                return this.vertexZ3Column;
             }
 
-            internal DataColumn GetFaceColumn22() {
-                return this.faceColumn22;
+            internal DataColumn GetVertexX4Column() {
+                return this.vertexX4Column;
             }
 
-            internal DataColumn GetFaceColumn23() {
-                return this.faceColumn23;
+            internal DataColumn GetVertexY4Column() {
+                return this.vertexY4Column;
             }
 
-            internal DataColumn GetFaceColumn24() {
-                return this.faceColumn24;
+            internal DataColumn GetVertexZ4Column() {
+                return this.vertexZ4Column;
             }
 
-            internal DataColumn GetFaceColumn25() {
-                return this.faceColumn25;
+            internal DataColumn GetObjectId1Column() {
+                return this.objectId1Column;
             }
 
-            internal DataColumn GetFaceColumn26() {
-                return this.faceColumn26;
+            internal DataColumn GetObjectId2Column() {
+                return this.objectId2Column;
             }
 
-            internal DataColumn GetFaceColumn27() {
-                return this.faceColumn27;
+            internal DataColumn GetObjectId3Column() {
+                return this.objectId3Column;
             }
 
-            internal DataColumn GetFaceColumn28() {
-                return this.faceColumn28;
+            internal DataColumn GetObjectId4Column() {
+                return this.objectId4Column;
             }
         }
 

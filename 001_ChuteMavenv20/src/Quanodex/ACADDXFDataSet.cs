@@ -368,25 +368,25 @@ namespace Quanodex
             foreignKey.UpdateRule = Rule.Cascade;
             foreignKey = new ForeignKeyConstraint("_3D_FaceLayers", new DataColumn[] {
                         layersTable.LayerColumn()}, new DataColumn[] {
-                        face3DTable.Column02()});
+                        face3DTable.GetLayerColumn()});
             face3DTable.Constraints.Add(foreignKey);
             foreignKey.AcceptRejectRule = AcceptRejectRule.None;
             foreignKey.DeleteRule = Rule.Cascade;
             foreignKey.UpdateRule = Rule.Cascade;
             foreignKey = new ForeignKeyConstraint("LineLayers", new DataColumn[] {
                         layersTable.LayerColumn()}, new DataColumn[] {
-                        lineTable.GetLineColumn1()});
+                        lineTable.GetLayerColumn()});
             lineTable.Constraints.Add(foreignKey);
             foreignKey.AcceptRejectRule = AcceptRejectRule.None;
             foreignKey.DeleteRule = Rule.Cascade;
             foreignKey.UpdateRule = Rule.Cascade;
             layerLineRelation = new DataRelation("LineLayers", new DataColumn[] {
                         layersTable.LayerColumn()}, new DataColumn[] {
-                        lineTable.GetLineColumn1()}, false);
+                        lineTable.GetLayerColumn()}, false);
             Relations.Add(layerLineRelation);
             layer3DFaceRelation = new DataRelation("_3D_FaceLayers", new DataColumn[] {
                         layersTable.LayerColumn()}, new DataColumn[] {
-                        face3DTable.Column02()}, false);
+                        face3DTable.GetLayerColumn()}, false);
             Relations.Add(layer3DFaceRelation);
             layerCircleRelation = new DataRelation("CircleLayers", new DataColumn[] {
                         layersTable.LayerColumn()}, new DataColumn[] {

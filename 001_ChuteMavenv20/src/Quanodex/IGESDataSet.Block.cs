@@ -160,27 +160,27 @@ namespace Quanodex
 			{
 				add
 				{
-					BlockRowChangeEventHandler blockRowChangeEventHandler = this.blockRowChangedHandler;
-					BlockRowChangeEventHandler blockRowChangeEventHandler2;
+					BlockRowChangeEventHandler handler = this.blockRowChangedHandler;
+					BlockRowChangeEventHandler prevHandler;
 					do
 					{
-						blockRowChangeEventHandler2 = blockRowChangeEventHandler;
-						BlockRowChangeEventHandler value2 = (BlockRowChangeEventHandler)Delegate.Combine(blockRowChangeEventHandler2, value);
-						blockRowChangeEventHandler = Interlocked.CompareExchange(ref this.blockRowChangedHandler, value2, blockRowChangeEventHandler2);
+						prevHandler = handler;
+						BlockRowChangeEventHandler newHandler = (BlockRowChangeEventHandler)Delegate.Combine(prevHandler, value);
+						handler = Interlocked.CompareExchange(ref this.blockRowChangedHandler, newHandler, prevHandler);
 					}
-					while (blockRowChangeEventHandler != blockRowChangeEventHandler2);
+					while (handler != prevHandler);
 				}
 				remove
 				{
-					BlockRowChangeEventHandler blockRowChangeEventHandler = this.blockRowChangedHandler;
-					BlockRowChangeEventHandler blockRowChangeEventHandler2;
+					BlockRowChangeEventHandler handler = this.blockRowChangedHandler;
+					BlockRowChangeEventHandler prevHandler;
 					do
 					{
-						blockRowChangeEventHandler2 = blockRowChangeEventHandler;
-						BlockRowChangeEventHandler value2 = (BlockRowChangeEventHandler)Delegate.Remove(blockRowChangeEventHandler2, value);
-						blockRowChangeEventHandler = Interlocked.CompareExchange(ref this.blockRowChangedHandler, value2, blockRowChangeEventHandler2);
+						prevHandler = handler;
+						BlockRowChangeEventHandler newHandler = (BlockRowChangeEventHandler)Delegate.Remove(prevHandler, value);
+						handler = Interlocked.CompareExchange(ref this.blockRowChangedHandler, newHandler, prevHandler);
 					}
-					while (blockRowChangeEventHandler != blockRowChangeEventHandler2);
+					while (handler != prevHandler);
 				}
 			}
 
@@ -189,27 +189,27 @@ namespace Quanodex
 			{
 				add
 				{
-					BlockRowChangeEventHandler blockRowChangeEventHandler = this.blockRowChangingHandler;
-					BlockRowChangeEventHandler blockRowChangeEventHandler2;
+					BlockRowChangeEventHandler handler = this.blockRowChangingHandler;
+					BlockRowChangeEventHandler prevHandler;
 					do
 					{
-						blockRowChangeEventHandler2 = blockRowChangeEventHandler;
-						BlockRowChangeEventHandler value2 = (BlockRowChangeEventHandler)Delegate.Combine(blockRowChangeEventHandler2, value);
-						blockRowChangeEventHandler = Interlocked.CompareExchange(ref this.blockRowChangingHandler, value2, blockRowChangeEventHandler2);
+						prevHandler = handler;
+						BlockRowChangeEventHandler newHandler = (BlockRowChangeEventHandler)Delegate.Combine(prevHandler, value);
+						handler = Interlocked.CompareExchange(ref this.blockRowChangingHandler, newHandler, prevHandler);
 					}
-					while (blockRowChangeEventHandler != blockRowChangeEventHandler2);
+					while (handler != prevHandler);
 				}
 				remove
 				{
-					BlockRowChangeEventHandler blockRowChangeEventHandler = this.blockRowChangingHandler;
-					BlockRowChangeEventHandler blockRowChangeEventHandler2;
+					BlockRowChangeEventHandler handler = this.blockRowChangingHandler;
+					BlockRowChangeEventHandler prevHandler;
 					do
 					{
-						blockRowChangeEventHandler2 = blockRowChangeEventHandler;
-						BlockRowChangeEventHandler value2 = (BlockRowChangeEventHandler)Delegate.Remove(blockRowChangeEventHandler2, value);
-						blockRowChangeEventHandler = Interlocked.CompareExchange(ref this.blockRowChangingHandler, value2, blockRowChangeEventHandler2);
+						prevHandler = handler;
+						BlockRowChangeEventHandler newHandler = (BlockRowChangeEventHandler)Delegate.Remove(prevHandler, value);
+						handler = Interlocked.CompareExchange(ref this.blockRowChangingHandler, newHandler, prevHandler);
 					}
-					while (blockRowChangeEventHandler != blockRowChangeEventHandler2);
+					while (handler != prevHandler);
 				}
 			}
 
@@ -218,27 +218,27 @@ namespace Quanodex
 			{
 				add
 				{
-					BlockRowChangeEventHandler blockRowChangeEventHandler = this.blockRowDeletedHandler;
-					BlockRowChangeEventHandler blockRowChangeEventHandler2;
+					BlockRowChangeEventHandler handler = this.blockRowDeletedHandler;
+					BlockRowChangeEventHandler prevHandler;
 					do
 					{
-						blockRowChangeEventHandler2 = blockRowChangeEventHandler;
-						BlockRowChangeEventHandler value2 = (BlockRowChangeEventHandler)Delegate.Combine(blockRowChangeEventHandler2, value);
-						blockRowChangeEventHandler = Interlocked.CompareExchange(ref this.blockRowDeletedHandler, value2, blockRowChangeEventHandler2);
+						prevHandler = handler;
+						BlockRowChangeEventHandler newHandler = (BlockRowChangeEventHandler)Delegate.Combine(prevHandler, value);
+						handler = Interlocked.CompareExchange(ref this.blockRowDeletedHandler, newHandler, prevHandler);
 					}
-					while (blockRowChangeEventHandler != blockRowChangeEventHandler2);
+					while (handler != prevHandler);
 				}
 				remove
 				{
-					BlockRowChangeEventHandler blockRowChangeEventHandler = this.blockRowDeletedHandler;
-					BlockRowChangeEventHandler blockRowChangeEventHandler2;
+					BlockRowChangeEventHandler handler = this.blockRowDeletedHandler;
+					BlockRowChangeEventHandler prevHandler;
 					do
 					{
-						blockRowChangeEventHandler2 = blockRowChangeEventHandler;
-						BlockRowChangeEventHandler value2 = (BlockRowChangeEventHandler)Delegate.Remove(blockRowChangeEventHandler2, value);
-						blockRowChangeEventHandler = Interlocked.CompareExchange(ref this.blockRowDeletedHandler, value2, blockRowChangeEventHandler2);
+						prevHandler = handler;
+						BlockRowChangeEventHandler newHandler = (BlockRowChangeEventHandler)Delegate.Remove(prevHandler, value);
+						handler = Interlocked.CompareExchange(ref this.blockRowDeletedHandler, newHandler, prevHandler);
 					}
-					while (blockRowChangeEventHandler != blockRowChangeEventHandler2);
+					while (handler != prevHandler);
 				}
 			}
 
@@ -247,27 +247,27 @@ namespace Quanodex
 			{
 				add
 				{
-					BlockRowChangeEventHandler blockRowChangeEventHandler = this.blockRowDeletingHandler;
-					BlockRowChangeEventHandler blockRowChangeEventHandler2;
+					BlockRowChangeEventHandler handler = this.blockRowDeletingHandler;
+					BlockRowChangeEventHandler prevHandler;
 					do
 					{
-						blockRowChangeEventHandler2 = blockRowChangeEventHandler;
-						BlockRowChangeEventHandler value2 = (BlockRowChangeEventHandler)Delegate.Combine(blockRowChangeEventHandler2, value);
-						blockRowChangeEventHandler = Interlocked.CompareExchange(ref this.blockRowDeletingHandler, value2, blockRowChangeEventHandler2);
+						prevHandler = handler;
+						BlockRowChangeEventHandler newHandler = (BlockRowChangeEventHandler)Delegate.Combine(prevHandler, value);
+						handler = Interlocked.CompareExchange(ref this.blockRowDeletingHandler, newHandler, prevHandler);
 					}
-					while (blockRowChangeEventHandler != blockRowChangeEventHandler2);
+					while (handler != prevHandler);
 				}
 				remove
 				{
-					BlockRowChangeEventHandler blockRowChangeEventHandler = this.blockRowDeletingHandler;
-					BlockRowChangeEventHandler blockRowChangeEventHandler2;
+					BlockRowChangeEventHandler handler = this.blockRowDeletingHandler;
+					BlockRowChangeEventHandler prevHandler;
 					do
 					{
-						blockRowChangeEventHandler2 = blockRowChangeEventHandler;
-						BlockRowChangeEventHandler value2 = (BlockRowChangeEventHandler)Delegate.Remove(blockRowChangeEventHandler2, value);
-						blockRowChangeEventHandler = Interlocked.CompareExchange(ref this.blockRowDeletingHandler, value2, blockRowChangeEventHandler2);
+						prevHandler = handler;
+						BlockRowChangeEventHandler newHandler = (BlockRowChangeEventHandler)Delegate.Remove(prevHandler, value);
+						handler = Interlocked.CompareExchange(ref this.blockRowDeletingHandler, newHandler, prevHandler);
 					}
-					while (blockRowChangeEventHandler != blockRowChangeEventHandler2);
+					while (handler != prevHandler);
 				}
 			}
 
