@@ -1,5 +1,5 @@
 // The string table of the typed DataSets: table, column, relation and constraint names and the StrongTyping
-// messages their generated code reads through numbered or short members.
+// messages their generated code reads through numbered or named members.
 namespace Localization
 {
     public static partial class StringDecoder
@@ -145,19 +145,15 @@ namespace Localization
         public static string CachedString1091() { return "Omegaoldy"; }
         public static string CachedString1092() { return "Omegaoldz"; }
         public static string BlockTableName() { return "Block"; }
-        public static string i() { return "Block"; }
         public static string InsertTableName() { return "Insert"; }
         public static string LineTableName() { return "Line"; }
         public static string XColumnName() { return "X"; }
         public static string YColumnName() { return "Y"; }
         public static string ZColumnName() { return "Z"; }
-        public static string DV() { return "X"; }
-        public static string bO() { return "Y"; }
-        public static string bn() { return "Z"; }
         public static string LayerLineRelationName() { return "LineLayers"; }
         public static string Layer3DFaceRelationName() { return "_3D_FaceLayers"; }
-        public static string n() { return "VertexLayers"; }
-        public static string u() { return "Layers_ArcBoundary"; }
+        public static string LayerVertexRelationName() { return "VertexLayers"; }
+        public static string LayerArcBoundaryRelationName() { return "Layers_ArcBoundary"; }
         public static string SchemaSerializationKey() { return "XmlSchema"; }
         public static string ParticlesTableName() { return "Particles"; }
         public static string DataSetNameText() { return "DEMRestartDataSet"; }

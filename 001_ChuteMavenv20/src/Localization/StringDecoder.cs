@@ -247,13 +247,13 @@ namespace Localization
         public static string ZPR_MOUSE_DOWN_CALL() { return "ZoomPanRotate mouse down"; }
 
         // DEM_Draw_Model overlays
-        public static string dB() { return "Arial"; }
-        public static string db() { return "DEMONSTRATION VERSION"; }
-        public static string dC() { return "Time"; }
-        public static string dc() { return "Chute Maven"; }
-        public static string dD() { return "Time: "; }
-        public static string dd() { return "F2"; }
-        public static string dE() { return " s"; }
-        public static string de() { return "F"; }
+        public static string Overlay_Font_Name() { return "Arial"; }
+        public static string Demonstration_Watermark() { return "DEMONSTRATION VERSION"; }
+        public static string Line_Height_Sample() { return "Time"; }
+        public static string Bottom_Caption() { return "Chute Maven"; }
+        public static string Time_Prefix() { return "Time: "; }
+        public static string Time_Format() { return "F2"; }
+        public static string Time_Suffix() { return " s"; }
+        public static string Scale_Number_Format() { return "F"; }
     }
 }

@@ -317,11 +317,11 @@ namespace Quanodex
 			{
 				get
 				{
-					return (LayersRow)GetParentRow(base.Table.ParentRelations[Localization.StringDecoder.n()]);
+					return (LayersRow)GetParentRow(base.Table.ParentRelations[Localization.StringDecoder.LayerVertexRelationName()]);
 				}
 				set
 				{
-					SetParentRow(value, base.Table.ParentRelations[Localization.StringDecoder.n()]);
+					SetParentRow(value, base.Table.ParentRelations[Localization.StringDecoder.LayerVertexRelationName()]);
 				}
 			}
 

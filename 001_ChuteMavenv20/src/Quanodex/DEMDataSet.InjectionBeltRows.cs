@@ -112,10 +112,10 @@ namespace Quanodex {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public LayersRow LayersRow {
                 get {
-                    return ((LayersRow)(this.GetParentRow(this.Table.ParentRelations[global::Localization.StringDecoder.u()])));
+                    return ((LayersRow)(this.GetParentRow(this.Table.ParentRelations[global::Localization.StringDecoder.LayerArcBoundaryRelationName()])));
                 }
                 set {
-                    this.SetParentRow(value, this.Table.ParentRelations[global::Localization.StringDecoder.u()]);
+                    this.SetParentRow(value, this.Table.ParentRelations[global::Localization.StringDecoder.LayerArcBoundaryRelationName()]);
                 }
             }
             

@@ -222,7 +222,7 @@ namespace Quanodex {
             this.Relations.Add(new global::System.Data.DataRelation("FlatBoundaries_Verticies", new global::System.Data.DataColumn[] {
                         this.tableFlatBoundaries.flatboundaryidColumn}, new global::System.Data.DataColumn[] {
                         this.tableVertice.flatboundaryidColumn}, false));
-            this.Relations.Add(new global::System.Data.DataRelation(global::Localization.StringDecoder.u(), new global::System.Data.DataColumn[] {
+            this.Relations.Add(new global::System.Data.DataRelation(global::Localization.StringDecoder.LayerArcBoundaryRelationName(), new global::System.Data.DataColumn[] {
                         this.tableLayers.layeridColumn}, new global::System.Data.DataColumn[] {
                         this.tableArcBoundary.layeridColumn}, false));
         }

@@ -272,7 +272,7 @@ namespace Quanodex
 			}
 
 			internal BlockDataTable()
-				: base(Localization.StringDecoder.i())
+				: base(Localization.StringDecoder.BlockTableName())
 			{
 				this.CreateColumns();
 			}
@@ -368,9 +368,9 @@ namespace Quanodex
 				this.externallyDependentColumn = base.Columns[Localization.StringDecoder.CachedString805()];
 				this.resolvedExternalReferenceColumn = base.Columns[Localization.StringDecoder.CachedString806()];
 				this.referencedExternalReferenceColumn = base.Columns[Localization.StringDecoder.CachedString807()];
-				this.xColumn = base.Columns[Localization.StringDecoder.DV()];
-				this.yColumn = base.Columns[Localization.StringDecoder.bO()];
-				this.zColumn = base.Columns[Localization.StringDecoder.bn()];
+				this.xColumn = base.Columns[Localization.StringDecoder.XColumnName()];
+				this.yColumn = base.Columns[Localization.StringDecoder.YColumnName()];
+				this.zColumn = base.Columns[Localization.StringDecoder.ZColumnName()];
 				this.xrefPathNameColumn = base.Columns[Localization.StringDecoder.CachedString808()];
 				this.blockDescriptionColumn = base.Columns[Localization.StringDecoder.CachedString809()];
 			}
@@ -401,11 +401,11 @@ namespace Quanodex
 				base.Columns.Add(this.resolvedExternalReferenceColumn);
 				this.referencedExternalReferenceColumn = new DataColumn(Localization.StringDecoder.CachedString807(), typeof(bool), null, MappingType.Element);
 				base.Columns.Add(this.referencedExternalReferenceColumn);
-				this.xColumn = new DataColumn(Localization.StringDecoder.DV(), typeof(double), null, MappingType.Element);
+				this.xColumn = new DataColumn(Localization.StringDecoder.XColumnName(), typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.xColumn);
-				this.yColumn = new DataColumn(Localization.StringDecoder.bO(), typeof(double), null, MappingType.Element);
+				this.yColumn = new DataColumn(Localization.StringDecoder.YColumnName(), typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.yColumn);
-				this.zColumn = new DataColumn(Localization.StringDecoder.bn(), typeof(double), null, MappingType.Element);
+				this.zColumn = new DataColumn(Localization.StringDecoder.ZColumnName(), typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.zColumn);
 				this.xrefPathNameColumn = new DataColumn(Localization.StringDecoder.CachedString808(), typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.xrefPathNameColumn);

@@ -536,15 +536,15 @@ namespace Chute_Maven
 
         public void DrawDemonstration(System.Drawing.Graphics graphics, int width, int height)
         {
-            System.Drawing.Font font = new Font(Localization.StringDecoder.dB(), 24, FontStyle.Bold);
-            SizeF lString = graphics.MeasureString(Localization.StringDecoder.db(), font);
+            System.Drawing.Font font = new Font(Localization.StringDecoder.Overlay_Font_Name(), 24, FontStyle.Bold);
+            SizeF lString = graphics.MeasureString(Localization.StringDecoder.Demonstration_Watermark(), font);
             SolidBrush brush = (SolidBrush)Brushes.Gray;
             StringFormat strFormat = new StringFormat();
             strFormat.Alignment = StringAlignment.Center;
             graphics.RotateTransform(-45);
             int x = (int)(-height / 2 * Math.Cos(Math.PI / 4) + width / 2 * Math.Sin(Math.PI / 4));
             int y = (int)(height / 2 * Math.Sin(Math.PI / 4) + width / 2 * Math.Cos(Math.PI / 4));
-            graphics.DrawString(Localization.StringDecoder.db(), font, brush, x, y, strFormat);
+            graphics.DrawString(Localization.StringDecoder.Demonstration_Watermark(), font, brush, x, y, strFormat);
         }
 
         public void DrawTitles(
@@ -556,16 +556,16 @@ namespace Chute_Maven
             int fontsize, 
             System.Drawing.Color textcolor)
         {
-            System.Drawing.Font font = new Font(Localization.StringDecoder.dB(), (float)fontsize, FontStyle.Bold);
-            SizeF lString = graphics.MeasureString(Localization.StringDecoder.dC(), font);
+            System.Drawing.Font font = new Font(Localization.StringDecoder.Overlay_Font_Name(), (float)fontsize, FontStyle.Bold);
+            SizeF lString = graphics.MeasureString(Localization.StringDecoder.Line_Height_Sample(), font);
             SolidBrush brush = new SolidBrush(textcolor);
             StringFormat strFormat = new StringFormat();
-            SizeF lTimeString = graphics.MeasureString(Localization.StringDecoder.dC(), font);
+            SizeF lTimeString = graphics.MeasureString(Localization.StringDecoder.Line_Height_Sample(), font);
             strFormat.Alignment = StringAlignment.Center;
-            graphics.DrawString(Localization.StringDecoder.dc(), font, brush, width / 2, height - (int)(lTimeString.Height * 3 / 2), strFormat);
+            graphics.DrawString(Localization.StringDecoder.Bottom_Caption(), font, brush, width / 2, height - (int)(lTimeString.Height * 3 / 2), strFormat);
             strFormat.Alignment = StringAlignment.Near;
             graphics.DrawString(modeltitle, font, brush, (int)lTimeString.Height, (int)(lTimeString.Height / 2), strFormat);
-            graphics.DrawString(Localization.StringDecoder.dD() + time.ToString(Localization.StringDecoder.dd()) + Localization.StringDecoder.dE(), font, brush, (int)lTimeString.Height, (int)(lTimeString.Height / 2) + lTimeString.Height, strFormat);
+            graphics.DrawString(Localization.StringDecoder.Time_Prefix() + time.ToString(Localization.StringDecoder.Time_Format()) + Localization.StringDecoder.Time_Suffix(), font, brush, (int)lTimeString.Height, (int)(lTimeString.Height / 2) + lTimeString.Height, strFormat);
             System.Drawing.Pen pScalePen = new Pen(Color.Blue);
         }
 
@@ -580,11 +580,11 @@ namespace Chute_Maven
             int fontsize, 
             System.Drawing.Color textcolor)
         {
-            System.Drawing.Font font = new Font(Localization.StringDecoder.dB(), (float)fontsize, FontStyle.Bold);
+            System.Drawing.Font font = new Font(Localization.StringDecoder.Overlay_Font_Name(), (float)fontsize, FontStyle.Bold);
             SizeF lTitleString = graphics.MeasureString(title, font);
             SolidBrush brush = new SolidBrush(textcolor);
             StringFormat strFormat = new StringFormat();
-            String format = Localization.StringDecoder.de() + precision;
+            String format = Localization.StringDecoder.Scale_Number_Format() + precision;
             String sMin = min.ToString(format);
             String sMax = max.ToString(format);
             SizeF lPrecision = graphics.MeasureString(sMin, font);
