@@ -20,7 +20,7 @@ namespace Chute_Maven
     {
         private PositionFile posInfo;
         private string fileName;
-        private DEM_Draw_Model m;
+        private DEM_Draw_Model drawModel;
         private static readonly bool demonstration_mode;
         private const string MAVEN_COMPANY_CODE = "Brightline Labs";
         private const string QUANODEX_COMPANY_CODE = "Northgate Engineering";
@@ -321,7 +321,7 @@ namespace Chute_Maven
             this.menuItem30.Enabled = false;
             this.menuItem30.Index = 3;
             this.menuItem30.Text = StringDecoder.Save_As();
-            this.menuItem30.Click += new EventHandler(this.DoFileSaveAsDXFMenu);
+            this.menuItem30.Click += new EventHandler(this.DoFileSaveAsMenu);
             this.menuItem3.Index = 4;
             this.menuItem3.Text = StringDecoder.Separator();
             this.menuItem9.Index = 5;
@@ -329,16 +329,16 @@ namespace Chute_Maven
             this.menuItem9.Click += new EventHandler(this.importDXFMenu);
             this.menuItem10.Index = 6;
             this.menuItem10.Text = StringDecoder.Open_Output_File();
-            this.menuItem10.Click += new EventHandler(this.bytXYZOutputFile);
+            this.menuItem10.Click += new EventHandler(this.DoFileOpenOutputMenu);
             this.menuItem5.Index = 7;
             this.menuItem5.Text = StringDecoder.Write_Restart_File();
-            this.menuItem5.Click += new EventHandler(this.DoFileSaveAsMenu);
+            this.menuItem5.Click += new EventHandler(this.DoFileWriteRestartMenu);
             this.menuItem12.Index = 8;
             this.menuItem12.Text = StringDecoder.Separator();
             this.menuItem11.Enabled = false;
             this.menuItem11.Index = 9;
             this.menuItem11.Text = StringDecoder.Write_DEM_Input_Files();
-            this.menuItem11.Click += new EventHandler(this.menuFileSaveMenu);
+            this.menuItem11.Click += new EventHandler(this.DoFileWriteDEMInputMenu);
             this.menuItem13.Index = 10;
             this.menuItem13.Text = StringDecoder.Post_Process_Output();
             this.menuItem13.Click += new EventHandler(this.Menu_CreateOutputFile);
@@ -595,7 +595,7 @@ namespace Chute_Maven
         private void setupForm1()
         {
             this.simpleOpenGlControl1.InitializeContexts();
-            this.m = new DEM_Draw_Model();
+            this.drawModel = new DEM_Draw_Model();
             this.posInfo = new PositionFile();
             this.OnResize(null);
         }
@@ -669,8 +669,8 @@ namespace Chute_Maven
             AutoCAD_DXF.ReadDXFFile(fileName, this.dxfData);
             AutoCAD_DXF.PopulateDEMDataSetFromDXFDataSet(this.dxfData, this.demData);
             double rad;
-            this.m.CenterModel(this.demData, out rad);
-            this.zpr.Center(this.m.Center.x, this.m.Center.y, this.m.Center.z, rad);
+            this.drawModel.CenterModel(this.demData, out rad);
+            this.zpr.Center(this.drawModel.Center.x, this.drawModel.Center.y, this.drawModel.Center.z, rad);
             this.upVector = StringDecoder.Format_Y_Up();
             this.zpr.VPoint(StringDecoder.VIEW_POINT_LEFT(), this.upVector);
             if (rad > 1500.0)
@@ -689,7 +689,7 @@ namespace Chute_Maven
             this.simpleOpenGlControl1.Invalidate();
         }
 
-        private void menuFileSaveMenu(object sender, EventArgs e)
+        private void DoFileWriteDEMInputMenu(object sender, EventArgs e)
         {
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Title = StringDecoder.OUTPUT_TO_DEM_INPUTS();
@@ -704,12 +704,12 @@ namespace Chute_Maven
                 OutputDEMFiles.OuputFiles(fileName, this.demData);
                 if (MessageBox.Show(StringDecoder.Create_Two_Additional_Files_Warning(), StringDecoder.CREATE_TWO(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    this.SaveFormattedDXFFile(ApplyLowerCaseFileRoot(dialog.FileName));
+                    this.SaveFormattedDXFFile(GetFileRoot(dialog.FileName));
                 }
             }
         }
 
-        private void bytXYZOutputFile(object sender, EventArgs e)
+        private void DoFileOpenOutputMenu(object sender, EventArgs e)
         {
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Title = StringDecoder.Open_XYZ_Text_File();
@@ -731,7 +731,7 @@ namespace Chute_Maven
             }
         }
 
-        private void DoFileSaveAsMenu(object sender, EventArgs e)
+        private void DoFileWriteRestartMenu(object sender, EventArgs e)
         {
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = StringDecoder.XYZ_RESTART_FILE_FORMAT();
@@ -789,7 +789,7 @@ namespace Chute_Maven
             dialog.Filter = StringDecoder.DEM_FILE_TYPES();
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                this.SaveFormattedDXFFile(ApplyLowerCaseFileRoot(dialog.FileName));
+                this.SaveFormattedDXFFile(GetFileRoot(dialog.FileName));
             }
         }
 
@@ -811,7 +811,7 @@ namespace Chute_Maven
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 Process process = new Process();
-                if (this.RunExternalProcess(process, StringDecoder.DEM_EXE(), ApplyLowerCaseFileRoot(dialog.FileName)))
+                if (this.RunExternalProcess(process, StringDecoder.DEM_EXE(), GetFileRoot(dialog.FileName)))
                 {
                     process.Start();
                 }
@@ -833,7 +833,7 @@ namespace Chute_Maven
             return true;
         }
 
-        private static string ApplyLowerCaseFileRoot(string root)
+        private static string GetFileRoot(string root)
         {
             return Path.Combine(Path.GetDirectoryName(root), Path.GetFileNameWithoutExtension(root));
         }
@@ -850,10 +850,10 @@ namespace Chute_Maven
 
         private void LoadDataFile(object sender, EventArgs e)
         {
-            this.LoadXMLDatSet();
+            this.LoadXMLDataSet();
         }
 
-        private void LoadXMLDatSet()
+        private void LoadXMLDataSet()
         {
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Title = StringDecoder.Open();
@@ -863,8 +863,8 @@ namespace Chute_Maven
                 this.demData.Clear();
                 this.demData.ReadXml(dialog.FileName);
                 double rad;
-                this.m.CenterModel(this.demData, out rad);
-                this.zpr.Center(this.m.Center.x, this.m.Center.y, this.m.Center.z, rad);
+                this.drawModel.CenterModel(this.demData, out rad);
+                this.zpr.Center(this.drawModel.Center.x, this.drawModel.Center.y, this.drawModel.Center.z, rad);
                 this.zpr.zprReshapeNew(this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height);
                 this.fileName = dialog.FileName;
                 this.menuItem8.Enabled = true;
@@ -996,7 +996,7 @@ namespace Chute_Maven
             this.menuItem25.Checked = false;
             this.menuItem33.Checked = false;
             this.menuItem34.Checked = false;
-            this.m.mode = 0;
+            this.drawModel.mode = 0;
             this.simpleOpenGlControl1.Invalidate();
         }
 
@@ -1008,7 +1008,7 @@ namespace Chute_Maven
             this.menuItem25.Checked = false;
             this.menuItem33.Checked = false;
             this.menuItem34.Checked = false;
-            this.m.mode = 1;
+            this.drawModel.mode = 1;
             this.simpleOpenGlControl1.Invalidate();
         }
 
@@ -1020,7 +1020,7 @@ namespace Chute_Maven
             this.menuItem25.Checked = false;
             this.menuItem33.Checked = false;
             this.menuItem34.Checked = false;
-            this.m.mode = 2;
+            this.drawModel.mode = 2;
             this.simpleOpenGlControl1.Invalidate();
         }
 
@@ -1032,7 +1032,7 @@ namespace Chute_Maven
             this.menuItem25.Checked = true;
             this.menuItem33.Checked = false;
             this.menuItem34.Checked = false;
-            this.m.mode = 3;
+            this.drawModel.mode = 3;
             this.simpleOpenGlControl1.Invalidate();
         }
 
@@ -1044,7 +1044,7 @@ namespace Chute_Maven
             this.menuItem25.Checked = false;
             this.menuItem33.Checked = true;
             this.menuItem34.Checked = false;
-            this.m.mode = 4;
+            this.drawModel.mode = 4;
             this.simpleOpenGlControl1.Invalidate();
         }
 
@@ -1056,7 +1056,7 @@ namespace Chute_Maven
             this.menuItem25.Checked = false;
             this.menuItem33.Checked = false;
             this.menuItem34.Checked = true;
-            this.m.mode = 5;
+            this.drawModel.mode = 5;
             this.simpleOpenGlControl1.Invalidate();
         }
 
@@ -1202,13 +1202,13 @@ namespace Chute_Maven
                     this.posInfo.LoadStep(this.demParticleData, startFrame);
                     Gl.glClearColor((float) (((double) this.userBackCol.R) / 255.0), (float) (((double) this.userBackCol.G) / 255.0), (float) (((double) this.userBackCol.B) / 255.0), (float) (((double) this.userBackCol.A) / 255.0));
                     Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
-                    this.m.Draw(this.demData, this.demParticleData, width, videoHeight, this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
+                    this.drawModel.Draw(this.demData, this.demParticleData, width, videoHeight, this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
                     Bitmap bitmap2 = OpenGLCapture.GetImage();
                     Graphics graphics2 = Graphics.FromImage(bitmap2);
                     double minValue;
                     double maxValue;
                     string title;
-                    this.GetModeInformation(this.demParticleData, this.m.mode, out minValue, out maxValue, out title, this.userSpeed, this.userPressure, this.demData.DEMData[0].Metric);
+                    this.GetModeInformation(this.demParticleData, this.drawModel.mode, out minValue, out maxValue, out title, this.userSpeed, this.userPressure, this.demData.DEMData[0].Metric);
                     int dimensionUnits = 0;
                     if (this.demData.DEMData[0].Metric)
                     {
@@ -1218,11 +1218,11 @@ namespace Chute_Maven
                     {
                         graphics2.DrawImage(this.userImage, 10, (videoHeight - 10) - this.userImage.Height, this.userImage.Width, this.userImage.Height);
                     }
-                    this.m.DrawScale(graphics2, width, videoHeight, title, minValue, maxValue, dimensionUnits, 12, this.userLabelCol);
-                    this.m.DrawTitles(graphics2, width, videoHeight, this.posInfo.Time, this.demData.DEMData[0].ModelTitle, 12, this.userLabelCol);
+                    this.drawModel.DrawScale(graphics2, width, videoHeight, title, minValue, maxValue, dimensionUnits, 12, this.userLabelCol);
+                    this.drawModel.DrawTitles(graphics2, width, videoHeight, this.posInfo.Time, this.demData.DEMData[0].ModelTitle, 12, this.userLabelCol);
                     if (demonstration_mode)
                     {
-                        this.m.DrawDemonstration(graphics2, width, videoHeight);
+                        this.drawModel.DrawDemonstration(graphics2, width, videoHeight);
                     }
                     Trace.WriteLine(StringDecoder.CREATE_AVI_MANAGER());
                     Trace.Indent();
@@ -1282,19 +1282,19 @@ namespace Chute_Maven
                                 this.zpr.Rotate(angle);
                             }
                             Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
-                            this.m.Draw(this.demData, this.demParticleData, width, videoHeight, this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
+                            this.drawModel.Draw(this.demData, this.demParticleData, width, videoHeight, this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
                             bitmap2 = OpenGLCapture.GetImage();
                             graphics2 = Graphics.FromImage(bitmap2);
-                            this.GetModeInformation(this.demParticleData, this.m.mode, out minValue, out maxValue, out title, this.userSpeed, this.userPressure, this.demData.DEMData[0].Metric);
+                            this.GetModeInformation(this.demParticleData, this.drawModel.mode, out minValue, out maxValue, out title, this.userSpeed, this.userPressure, this.demData.DEMData[0].Metric);
                             if (this.userImage != null)
                             {
                                 graphics2.DrawImage(this.userImage, 10, (videoHeight - 10) - this.userImage.Height, this.userImage.Width, this.userImage.Height);
                             }
-                            this.m.DrawScale(graphics2, width, videoHeight, title, minValue, maxValue, dimensionUnits, 12, this.userLabelCol);
-                            this.m.DrawTitles(graphics2, width, videoHeight, this.posInfo.Time, this.demData.DEMData[0].ModelTitle, 12, this.userLabelCol);
+                            this.drawModel.DrawScale(graphics2, width, videoHeight, title, minValue, maxValue, dimensionUnits, 12, this.userLabelCol);
+                            this.drawModel.DrawTitles(graphics2, width, videoHeight, this.posInfo.Time, this.demData.DEMData[0].ModelTitle, 12, this.userLabelCol);
                             if (demonstration_mode)
                             {
-                                this.m.DrawDemonstration(graphics2, width, videoHeight);
+                                this.drawModel.DrawDemonstration(graphics2, width, videoHeight);
                             }
                             try
                             {
@@ -1424,7 +1424,7 @@ namespace Chute_Maven
             }
         }
 
-        private void CreateVideo()
+        private void CapturePicture()
         {
             bool transparent = false;
             bool rotate = false;
@@ -1518,7 +1518,7 @@ namespace Chute_Maven
                     offscreenZpr.SetMatrix(m);
                     Gl.glClearColor((float) (((double) this.userBackCol.R) / 255.0), (float) (((double) this.userBackCol.G) / 255.0), (float) (((double) this.userBackCol.B) / 255.0), (float) (((double) this.userBackCol.A) / 255.0));
                     Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
-                    this.m.Draw(this.demData, this.demParticleData, (int) (imageWidth * resolution), (int) (imageHeight * resolution), this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
+                    this.drawModel.Draw(this.demData, this.demParticleData, (int) (imageWidth * resolution), (int) (imageHeight * resolution), this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
                     Trace.WriteLine(StringDecoder.DRAW_PARTICLES());
                     Trace.Indent();
                     Bitmap bitmap2 = OpenGLCapture.GetImage();
@@ -1529,7 +1529,7 @@ namespace Chute_Maven
                     double minValue;
                     double maxValue;
                     string title;
-                    this.GetModeInformation(this.demParticleData, this.m.mode, out minValue, out maxValue, out title, this.userSpeed, this.userPressure, this.demData.DEMData[0].Metric);
+                    this.GetModeInformation(this.demParticleData, this.drawModel.mode, out minValue, out maxValue, out title, this.userSpeed, this.userPressure, this.demData.DEMData[0].Metric);
                     int dimensionUnits = 0;
                     if (this.demData.DEMData[0].Metric)
                     {
@@ -1537,18 +1537,18 @@ namespace Chute_Maven
                     }
                     Font font = new Font(StringDecoder.Fixed_Font_Name(), 12f, FontStyle.Bold);
                     SizeF titleSize = graphics2.MeasureString(StringDecoder.Left_Title(), font);
-                    int iniparticleSize = (int) (((imageWidth * resolution) / (titleSize.Width * 1.1)) * 12.0);
+                    int titleFontSize = (int) (((imageWidth * resolution) / (titleSize.Width * 1.1)) * 12.0);
                     if (this.userImage != null)
                     {
                         graphics2.DrawImage(this.userImage, 10, ((int) (imageHeight * resolution)) - 10 - this.userImage.Height, this.userImage.Width, this.userImage.Height);
                     }
 
-                    this.m.DrawScale(graphics2, (int) (imageWidth * resolution), (int) (imageHeight * resolution), title, minValue, maxValue, dimensionUnits, iniparticleSize, this.userLabelCol);
+                    this.drawModel.DrawScale(graphics2, (int) (imageWidth * resolution), (int) (imageHeight * resolution), title, minValue, maxValue, dimensionUnits, titleFontSize, this.userLabelCol);
 
-                    this.m.DrawTitles(graphics2, (int) (imageWidth * resolution), (int) (imageHeight * resolution), this.posInfo.Time, this.demData.DEMData[0].ModelTitle, iniparticleSize, this.userLabelCol);
+                    this.drawModel.DrawTitles(graphics2, (int) (imageWidth * resolution), (int) (imageHeight * resolution), this.posInfo.Time, this.demData.DEMData[0].ModelTitle, titleFontSize, this.userLabelCol);
                     if (demonstration_mode)
                     {
-                        this.m.DrawDemonstration(graphics2, (int) (imageWidth * resolution), (int) (imageHeight * resolution));
+                        this.drawModel.DrawDemonstration(graphics2, (int) (imageWidth * resolution), (int) (imageHeight * resolution));
                     }
                     if (rotate)
                     {
@@ -1587,7 +1587,7 @@ namespace Chute_Maven
 
         private void DoFileSavePictureMenu(object sender, EventArgs e)
         {
-            this.CreateVideo();
+            this.CapturePicture();
         }
 
         private void setFileOpenedStatus()
@@ -1616,22 +1616,22 @@ namespace Chute_Maven
             {
                 dimensionUnits = 2;
             }
-            this.GetModeInformation(this.demParticleData, this.m.mode, out min, out max, out title, this.userSpeed, this.userPressure, this.demData.DEMData[0].Metric);
+            this.GetModeInformation(this.demParticleData, this.drawModel.mode, out min, out max, out title, this.userSpeed, this.userPressure, this.demData.DEMData[0].Metric);
             if (this.userImage != null)
             {
                 e.Graphics.DrawImage(this.userImage, 10, (this.simpleOpenGlControl1.Height - 10) - this.userImage.Height, this.userImage.Width, this.userImage.Height);
             }
-            this.m.DrawScale(e.Graphics, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, title, min, max, dimensionUnits, 12, this.userLabelCol);
-            this.m.DrawTitles(e.Graphics, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, this.posInfo.Time, this.demData.DEMData[0].ModelTitle, 12, this.userLabelCol);
+            this.drawModel.DrawScale(e.Graphics, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, title, min, max, dimensionUnits, 12, this.userLabelCol);
+            this.drawModel.DrawTitles(e.Graphics, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, this.posInfo.Time, this.demData.DEMData[0].ModelTitle, 12, this.userLabelCol);
             this.simpleOpenGlControl1.AutoSwapBuffers = false;
-            this.m.Draw(this.demData, this.demParticleData, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
+            this.drawModel.Draw(this.demData, this.demParticleData, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
             this.simpleOpenGlControl1.SwapBuffers();
             if (this.userImage != null)
             {
                 e.Graphics.DrawImage(this.userImage, 10, (this.simpleOpenGlControl1.Height - 10) - this.userImage.Height, this.userImage.Width, this.userImage.Height);
             }
-            this.m.DrawScale(e.Graphics, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, title, min, max, dimensionUnits, 12, this.userLabelCol);
-            this.m.DrawTitles(e.Graphics, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, this.posInfo.Time, this.demData.DEMData[0].ModelTitle, 12, this.userLabelCol);
+            this.drawModel.DrawScale(e.Graphics, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, title, min, max, dimensionUnits, 12, this.userLabelCol);
+            this.drawModel.DrawTitles(e.Graphics, this.simpleOpenGlControl1.Width, this.simpleOpenGlControl1.Height, this.posInfo.Time, this.demData.DEMData[0].ModelTitle, 12, this.userLabelCol);
         }
 
         private void form1_Resize(object sender, EventArgs e)
@@ -1690,7 +1690,7 @@ namespace Chute_Maven
                     return;
 
                 case 1:
-                    this.LoadXMLDatSet();
+                    this.LoadXMLDataSet();
                     return;
 
                 case 2:
@@ -1702,7 +1702,7 @@ namespace Chute_Maven
                     return;
 
                 case 4:
-                    this.CreateVideo();
+                    this.CapturePicture();
                     return;
 
                 case 5:
@@ -1865,7 +1865,7 @@ namespace Chute_Maven
             base.Close();
         }
 
-        private void DoFileSaveAsDXFMenu(object sender, EventArgs e)
+        private void DoFileSaveAsMenu(object sender, EventArgs e)
         {
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Title = StringDecoder.Save();

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace ChuteMaven.Tests
 {
-    // File → Capture Picture and File → Create Video as Form1's CreateVideo and CreateAVideo join the
+    // File → Capture Picture and File → Create Video as Form1's CapturePicture and CreateAVideo join the
     // classes after their dialogs (which need a person). Needs an X display: run under xvfb-run.
     public class CaptureTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ChuteMaven.Tests
 {
-    // The typed DataSets as Form1 uses them: File -> Save / Open (SaveXMLDataSet / LoadXMLDatSet)
+    // The typed DataSets as Form1 uses them: File -> Save / Open (SaveXMLDataSet / LoadXMLDataSet)
     // and Data -> Save Particle Data (DoFileSaveParticleDataMenu).
     public class DemDataSetTests : IDisposable
     {

@@ -216,7 +216,7 @@ namespace ChuteMaven.Tests
             PositionFile posInfo = new PositionFile(shown, Output("run.out", 0), true);
             posInfo.LoadLastStep(shown);
 
-            // Form1.DoFileSaveAsMenu (its DEMRestartDataSet rows copy V and omega into the "old" columns too)
+            // Form1.DoFileWriteRestartMenu (its DEMRestartDataSet rows copy V and omega into the "old" columns too)
             string file = Path.Combine(dir, "restart.txt");
             CultureInfo provider = new CultureInfo(StringDecoder.en_US());
             Func<double, string> f = v => v.ToString(provider);
@@ -237,7 +237,7 @@ namespace ChuteMaven.Tests
             }
             writer.Close();
 
-            // Form1.bytXYZOutputFile: a name not ending in TXT() is a restart file
+            // Form1.DoFileOpenOutputMenu: a name not ending in TXT() is a restart file
             DEMParticleDataSet ds = new DEMParticleDataSet();
             PositionFile restart = new RestartFile(ds, file);
             restart.LoadLastStep(ds);
