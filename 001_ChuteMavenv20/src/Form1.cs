@@ -132,15 +132,15 @@ namespace Chute_Maven
 
         private void getRegistry()
         {
-            RegistryKey key = Registry.CurrentUser.CreateSubKey(StringDecoder.Software());
-            RegistryKey key2 = key.CreateSubKey(StringDecoder.Company()).CreateSubKey(StringDecoder.REGISTRY_SUB_ROOT());
-            RegistryKey key3 = key.OpenSubKey(StringDecoder.LOCAL_MACHINE(), false);
-            RegistryKey key4 = (key3 == null) ? null : key3.OpenSubKey(StringDecoder.REGISTRY_SUB_ROOT(), false);
-            this.userBackgroundPicture = getRegistryValue(key2, key4, StringDecoder.REGISTRY_PICTURE(), StringDecoder.Empty());
-            this.userBackCol = Color.FromArgb(getRegistryValue(key2, key4, StringDecoder.REGISTRY_BACK(), Color.White.ToArgb()));
-            this.userArrowCol = Color.FromArgb(getRegistryValue(key2, key4, StringDecoder.REGISTRY_ARROW(), Color.Black.ToArgb()));
-            this.userLabelCol = Color.FromArgb(getRegistryValue(key2, key4, StringDecoder.REGISTRY_TEXT(), Color.Black.ToArgb()));
-            this.userArrowThickness = getRegistryValue(key2, key4, StringDecoder.REGISTRY_WIDTH(), 1.0);
+            RegistryKey softwareKey = Registry.CurrentUser.CreateSubKey(StringDecoder.Software());
+            RegistryKey userKey = softwareKey.CreateSubKey(StringDecoder.Company()).CreateSubKey(StringDecoder.REGISTRY_SUB_ROOT());
+            RegistryKey machineCompanyKey = softwareKey.OpenSubKey(StringDecoder.LOCAL_MACHINE(), false);
+            RegistryKey machineKey = (machineCompanyKey == null) ? null : machineCompanyKey.OpenSubKey(StringDecoder.REGISTRY_SUB_ROOT(), false);
+            this.userBackgroundPicture = getRegistryValue(userKey, machineKey, StringDecoder.REGISTRY_PICTURE(), StringDecoder.Empty());
+            this.userBackCol = Color.FromArgb(getRegistryValue(userKey, machineKey, StringDecoder.REGISTRY_BACK(), Color.White.ToArgb()));
+            this.userArrowCol = Color.FromArgb(getRegistryValue(userKey, machineKey, StringDecoder.REGISTRY_ARROW(), Color.Black.ToArgb()));
+            this.userLabelCol = Color.FromArgb(getRegistryValue(userKey, machineKey, StringDecoder.REGISTRY_TEXT(), Color.Black.ToArgb()));
+            this.userArrowThickness = getRegistryValue(userKey, machineKey, StringDecoder.REGISTRY_WIDTH(), 1.0);
             if (this.userBackgroundPicture.Length != 0 && File.Exists(this.userBackgroundPicture))
             {
                 this.userImage = Image.FromFile(this.userBackgroundPicture);
@@ -289,11 +289,11 @@ namespace Chute_Maven
             this.simpleOpenGlControl1.AutoMakeCurrent = true;
             this.simpleOpenGlControl1.AutoSwapBuffers = true;
             this.simpleOpenGlControl1.BackColor = Color.Black;
-            this.simpleOpenGlControl1.ColorBits = (byte) 0x20;
-            this.simpleOpenGlControl1.DepthBits = (byte) 0x10;
-            this.simpleOpenGlControl1.Location = new Point(8, 0x20);
+            this.simpleOpenGlControl1.ColorBits = 32;
+            this.simpleOpenGlControl1.DepthBits = 16;
+            this.simpleOpenGlControl1.Location = new Point(8, 32);
             this.simpleOpenGlControl1.Name = StringDecoder.EMPTY_GL_CONTROL();
-            this.simpleOpenGlControl1.Size = new Size(0x2a5, 0x158);
+            this.simpleOpenGlControl1.Size = new Size(677, 344);
             this.simpleOpenGlControl1.StencilBits = 0;
             this.simpleOpenGlControl1.TabIndex = 0;
             this.simpleOpenGlControl1.MouseDown += new MouseEventHandler(this.MouseDownInGL);
@@ -445,7 +445,7 @@ namespace Chute_Maven
             this.toolBar1.Location = new Point(0, 0);
             this.toolBar1.Name = StringDecoder.EMPTY_TOOL_BAR();
             this.toolBar1.ShowToolTips = true;
-            this.toolBar1.Size = new Size(0x2b5, 0x1c);
+            this.toolBar1.Size = new Size(693, 28);
             this.toolBar1.TabIndex = 1;
             this.toolBar1.ButtonClick += new ToolBarButtonClickEventHandler(this.DoToolBarEvent);
             this.toolBarButton4.ImageIndex = 0;
@@ -500,38 +500,38 @@ namespace Chute_Maven
             this.toolBarButton9.ImageIndex = 15;
             this.toolBarButton9.Name = StringDecoder.GO_TOP();
             this.toolBarButton9.ToolTipText = StringDecoder.Global_Top_View();
-            this.toolBarButton20.ImageIndex = 0x10;
+            this.toolBarButton20.ImageIndex = 16;
             this.toolBarButton20.Name = StringDecoder.VIEW_BOTTOM();
             this.toolBarButton20.ToolTipText = StringDecoder.View_Bottom();
-            this.toolBarButton10.ImageIndex = 0x11;
+            this.toolBarButton10.ImageIndex = 17;
             this.toolBarButton10.Name = StringDecoder.GO_BOTTOM();
             this.toolBarButton10.ToolTipText = StringDecoder.Global_Bottom_View();
-            this.toolBarButton21.ImageIndex = 0x12;
+            this.toolBarButton21.ImageIndex = 18;
             this.toolBarButton21.Name = StringDecoder.VIEW_LEFT();
             this.toolBarButton21.ToolTipText = StringDecoder.View_Left();
-            this.toolBarButton22.ImageIndex = 0x13;
+            this.toolBarButton22.ImageIndex = 19;
             this.toolBarButton22.Name = StringDecoder.VIEW_RIGHT();
             this.toolBarButton22.ToolTipText = StringDecoder.View_Right();
             this.toolBarButton23.ImageIndex = 20;
             this.toolBarButton23.Name = StringDecoder.VIEW_FRONT();
             this.toolBarButton23.ToolTipText = StringDecoder.View_Front();
-            this.toolBarButton24.ImageIndex = 0x15;
+            this.toolBarButton24.ImageIndex = 21;
             this.toolBarButton24.Name = StringDecoder.VIEW_BACK();
             this.toolBarButton24.ToolTipText = StringDecoder.View_Back();
-            this.toolBarButton25.ImageIndex = 0x16;
+            this.toolBarButton25.ImageIndex = 22;
             this.toolBarButton25.Name = StringDecoder.GO_LONG();
             this.toolBarButton25.ToolTipText = StringDecoder.Global_Long_View();
-            this.toolBarButton26.ImageIndex = 0x17;
+            this.toolBarButton26.ImageIndex = 23;
             this.toolBarButton26.Name = StringDecoder.VIEW_ISO();
             this.toolBarButton26.ToolTipText = StringDecoder.View_ISO();
-            this.toolBarButton32.ImageIndex = 0x18;
+            this.toolBarButton32.ImageIndex = 24;
             this.toolBarButton32.Name = StringDecoder.DRAW_MODE_0_TOOL();
             this.toolBarButton32.Pushed = true;
-            this.toolBarButton33.ImageIndex = 0x19;
+            this.toolBarButton33.ImageIndex = 25;
             this.toolBarButton33.Name = StringDecoder.DRAW_MODE_1_TOOL();
-            this.toolBarButton34.ImageIndex = 0x1a;
+            this.toolBarButton34.ImageIndex = 26;
             this.toolBarButton34.Name = StringDecoder.DRAW_MODE_2_TOOL();
-            this.toolBarButton35.ImageIndex = 0x1b;
+            this.toolBarButton35.ImageIndex = 27;
             this.toolBarButton35.Name = StringDecoder.DRAW_MODE_3_TOOL();
             this.imageList1.ImageStream = (ImageListStreamer) manager.GetObject(StringDecoder.REFERENCE_IMAGE());
             this.imageList1.TransparentColor = Color.Transparent;
@@ -551,22 +551,22 @@ namespace Chute_Maven
             this.imageList1.Images.SetKeyName(13, StringDecoder.Empty());
             this.imageList1.Images.SetKeyName(14, StringDecoder.Empty());
             this.imageList1.Images.SetKeyName(15, StringDecoder.Empty());
-            this.imageList1.Images.SetKeyName(0x10, StringDecoder.Empty());
-            this.imageList1.Images.SetKeyName(0x11, StringDecoder.Empty());
-            this.imageList1.Images.SetKeyName(0x12, StringDecoder.Empty());
-            this.imageList1.Images.SetKeyName(0x13, StringDecoder.Empty());
+            this.imageList1.Images.SetKeyName(16, StringDecoder.Empty());
+            this.imageList1.Images.SetKeyName(17, StringDecoder.Empty());
+            this.imageList1.Images.SetKeyName(18, StringDecoder.Empty());
+            this.imageList1.Images.SetKeyName(19, StringDecoder.Empty());
             this.imageList1.Images.SetKeyName(20, StringDecoder.Empty());
-            this.imageList1.Images.SetKeyName(0x15, StringDecoder.Empty());
-            this.imageList1.Images.SetKeyName(0x16, StringDecoder.Empty());
-            this.imageList1.Images.SetKeyName(0x17, StringDecoder.Empty());
-            this.imageList1.Images.SetKeyName(0x18, StringDecoder.IMAGE_KEY_24());
-            this.imageList1.Images.SetKeyName(0x19, StringDecoder.IMAGE_KEY_25());
-            this.imageList1.Images.SetKeyName(0x1a, StringDecoder.IMAGE_KEY_26());
-            this.imageList1.Images.SetKeyName(0x1b, StringDecoder.IMAGE_KEY_27());
+            this.imageList1.Images.SetKeyName(21, StringDecoder.Empty());
+            this.imageList1.Images.SetKeyName(22, StringDecoder.Empty());
+            this.imageList1.Images.SetKeyName(23, StringDecoder.Empty());
+            this.imageList1.Images.SetKeyName(24, StringDecoder.IMAGE_KEY_24());
+            this.imageList1.Images.SetKeyName(25, StringDecoder.IMAGE_KEY_25());
+            this.imageList1.Images.SetKeyName(26, StringDecoder.IMAGE_KEY_26());
+            this.imageList1.Images.SetKeyName(27, StringDecoder.IMAGE_KEY_27());
             this.dxfData.DataSetName = StringDecoder.NewDataSet();
             this.dxfData.Locale = new CultureInfo(StringDecoder.en_US());
             base.AutoScaleBaseSize = new Size(5, 13);
-            base.ClientSize = new Size(0x2b5, 0x179);
+            base.ClientSize = new Size(693, 377);
             base.Controls.Add(this.toolBar1);
             base.Controls.Add(this.simpleOpenGlControl1);
             base.Menu = this.mainMenu1;
@@ -652,8 +652,7 @@ namespace Chute_Maven
                 this.dxfData.Clear();
             }
             OpenFileDialog dialog = new OpenFileDialog();
-            string filter = StringDecoder.ACAD_DXF_FILE_TYPES();
-            dialog.Filter = filter;
+            dialog.Filter = StringDecoder.ACAD_DXF_FILE_TYPES();
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 if (dialog.FileName.EndsWith(StringDecoder.FORMATTED_DXF_FILE()) || dialog.FileName.EndsWith(StringDecoder.DXF_FILE()))
@@ -697,11 +696,10 @@ namespace Chute_Maven
             dialog.AddExtension = true;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                string fileName = dialog.FileName;
                 OutputDEMFiles.ApplyUnitConversions(this.demData, this.upVector);
                 AutoCAD_DXF.ApplyBeltVelocities3(this.demData, this.upVector);
                 AutoCAD_DXF.ApplyPulleyVelocities(this.demData);
-                OutputDEMFiles.OuputFiles(fileName, this.demData);
+                OutputDEMFiles.OuputFiles(dialog.FileName, this.demData);
                 if (MessageBox.Show(StringDecoder.Create_Two_Additional_Files_Warning(), StringDecoder.CREATE_TWO(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     this.SaveFormattedDXFFile(GetFileRoot(dialog.FileName));
@@ -717,14 +715,13 @@ namespace Chute_Maven
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 this.demParticleData.Clear();
-                string xyzFileName = dialog.FileName;
                 if (dialog.FileName.EndsWith(StringDecoder.TXT()))
                 {
-                    this.posInfo = new PositionFile(this.demParticleData, xyzFileName, this.demData.DEMData[0].Metric);
+                    this.posInfo = new PositionFile(this.demParticleData, dialog.FileName, this.demData.DEMData[0].Metric);
                 }
                 else
                 {
-                    this.posInfo = new RestartFile(this.demParticleData, xyzFileName);
+                    this.posInfo = new RestartFile(this.demParticleData, dialog.FileName);
                 }
                 this.posInfo.LoadLastStep(this.demParticleData);
                 this.simpleOpenGlControl1.Invalidate();
@@ -1090,7 +1087,7 @@ namespace Chute_Maven
         {
             using (Licensing.ActivationForm license = new Licensing.ActivationForm())
             {
-                license.ShowDialog((IWin32Window) this);
+                license.ShowDialog(this);
             }
         }
 
@@ -1200,7 +1197,7 @@ namespace Chute_Maven
                     offscreenZpr.zprReshapeNew(width, videoHeight);
                     offscreenZpr.SetMatrix(m);
                     this.posInfo.LoadStep(this.demParticleData, startFrame);
-                    Gl.glClearColor((float) (((double) this.userBackCol.R) / 255.0), (float) (((double) this.userBackCol.G) / 255.0), (float) (((double) this.userBackCol.B) / 255.0), (float) (((double) this.userBackCol.A) / 255.0));
+                    Gl.glClearColor((float) (this.userBackCol.R / 255.0), (float) (this.userBackCol.G / 255.0), (float) (this.userBackCol.B / 255.0), (float) (this.userBackCol.A / 255.0));
                     Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
                     this.drawModel.Draw(this.demData, this.demParticleData, width, videoHeight, this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
                     Bitmap bitmap2 = OpenGLCapture.GetImage();
@@ -1232,7 +1229,7 @@ namespace Chute_Maven
                     AviFile.VideoStream videoStream;
                     try
                     {
-                        videoStream = aviManager.AddVideoStream(true, (double) (int) framesPerSecond, bitmap2);
+                        videoStream = aviManager.AddVideoStream(true, framesPerSecond, bitmap2);
                     }
                     catch (Exception exception)
                     {
@@ -1262,7 +1259,7 @@ namespace Chute_Maven
                     progress.Show();
                     for (int i = startFrame + 1; i <= endFrame; i++)
                     {
-                        progress.Percentage = ((double) (i - startFrame)) / ((double) (endFrame - startFrame));
+                        progress.Percentage = (double) (i - startFrame) / (endFrame - startFrame);
                         progress.Refresh();
                         if (progress.CancelCapturePressed)
                         {
@@ -1278,7 +1275,7 @@ namespace Chute_Maven
                             }
                             if (rotate)
                             {
-                                double angle = 360.0 / ((double) ((endFrame - startFrame) + 1));
+                                double angle = 360.0 / (endFrame - startFrame + 1);
                                 this.zpr.Rotate(angle);
                             }
                             Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
@@ -1516,7 +1513,7 @@ namespace Chute_Maven
                     offscreenZpr.Center(xc, yc, zc, rad);
                     offscreenZpr.zprReshapeNew((int) (imageWidth * resolution), (int) (imageHeight * resolution));
                     offscreenZpr.SetMatrix(m);
-                    Gl.glClearColor((float) (((double) this.userBackCol.R) / 255.0), (float) (((double) this.userBackCol.G) / 255.0), (float) (((double) this.userBackCol.B) / 255.0), (float) (((double) this.userBackCol.A) / 255.0));
+                    Gl.glClearColor((float) (this.userBackCol.R / 255.0), (float) (this.userBackCol.G / 255.0), (float) (this.userBackCol.B / 255.0), (float) (this.userBackCol.A / 255.0));
                     Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
                     this.drawModel.Draw(this.demData, this.demParticleData, (int) (imageWidth * resolution), (int) (imageHeight * resolution), this.toolBarButton7.Pushed, this.toolBarButton18.Pushed, this.posInfo.Time, this.userSpeed, this.userPressure, this.userArrowCol, (float) this.userArrowThickness, this.drawMode);
                     Trace.WriteLine(StringDecoder.DRAW_PARTICLES());
@@ -1524,7 +1521,7 @@ namespace Chute_Maven
                     Bitmap bitmap2 = OpenGLCapture.GetImage();
                     Trace.WriteLine(StringDecoder.SET_DPI());
                     Trace.Indent();
-                    bitmap2.SetResolution((float) resolution, (float) resolution);
+                    bitmap2.SetResolution(resolution, resolution);
                     Graphics graphics2 = Graphics.FromImage(bitmap2);
                     double minValue;
                     double maxValue;
@@ -1605,7 +1602,7 @@ namespace Chute_Maven
 
         private void DrawInOpenGL(object sender, PaintEventArgs e)
         {
-            Gl.glClearColor((float) (((double) this.userBackCol.R) / 255.0), (float) (((double) this.userBackCol.G) / 255.0), (float) (((double) this.userBackCol.B) / 255.0), (float) (((double) this.userBackCol.A) / 255.0));
+            Gl.glClearColor((float) (this.userBackCol.R / 255.0), (float) (this.userBackCol.G / 255.0), (float) (this.userBackCol.B / 255.0), (float) (this.userBackCol.A / 255.0));
             Gl.glClear(Gl.GL_COLOR_BUFFER_BIT | Gl.GL_DEPTH_BUFFER_BIT);
             Gl.glFlush();
             string title = StringDecoder.English_Particle_Speed_Dimensions();
@@ -1668,7 +1665,7 @@ namespace Chute_Maven
                 {
                     this.Refresh();
                 }
-                double[] modelview = new double[0x10];
+                double[] modelview = new double[16];
                 Gl.glGetDoublev(Gl.GL_MODELVIEW_MATRIX, modelview);
                 base.OnMouseMove(e);
             }
@@ -1760,25 +1757,25 @@ namespace Chute_Maven
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x10:
+                case 16:
                     this.Recenter();
                     this.zpr.VPoint(StringDecoder.VIEW_POINT_BOTTOM(), this.upVector);
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x11:
+                case 17:
                     this.Recenter();
                     this.zpr.VPoint(StringDecoder.VIEW_POINT_GLOBAL_BOTTOM(), this.upVector);
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x12:
+                case 18:
                     this.Recenter();
                     this.zpr.VPoint(StringDecoder.VIEW_POINT_LEFT(), this.upVector);
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x13:
+                case 19:
                     this.Recenter();
                     this.zpr.VPoint(StringDecoder.VIEW_POINT_RIGHT(), this.upVector);
                     this.simpleOpenGlControl1.Invalidate();
@@ -1790,25 +1787,25 @@ namespace Chute_Maven
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x15:
+                case 21:
                     this.Recenter();
                     this.zpr.VPoint(StringDecoder.VIEW_POINT_BACK(), this.upVector);
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x16:
+                case 22:
                     this.Recenter();
                     this.zpr.VPoint(StringDecoder.VIEW_POINT_GLOBAL_LONG(), this.upVector);
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x17:
+                case 23:
                     this.Recenter();
                     this.zpr.VPoint(StringDecoder.VIEW_POINT_ISO(), this.upVector);
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x18:
+                case 24:
                     this.drawMode = 0;
                     this.toolBarButton32.Pushed = true;
                     this.toolBarButton33.Pushed = false;
@@ -1817,7 +1814,7 @@ namespace Chute_Maven
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x19:
+                case 25:
                     this.drawMode = 1;
                     this.toolBarButton32.Pushed = false;
                     this.toolBarButton33.Pushed = true;
@@ -1826,7 +1823,7 @@ namespace Chute_Maven
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x1a:
+                case 26:
                     this.drawMode = 2;
                     this.toolBarButton32.Pushed = false;
                     this.toolBarButton33.Pushed = false;
@@ -1835,7 +1832,7 @@ namespace Chute_Maven
                     this.simpleOpenGlControl1.Invalidate();
                     return;
 
-                case 0x1b:
+                case 27:
                     this.drawMode = 3;
                     this.toolBarButton32.Pushed = false;
                     this.toolBarButton33.Pushed = false;
