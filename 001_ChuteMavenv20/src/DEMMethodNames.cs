@@ -56,15 +56,15 @@ namespace Chute_Maven
     public const string ArcStart = "BEGIN_ARCS";
     public const string ArcCount = "ARC_COUNT {0}";
     public const string Layer = "LAYER {0}";
-    public const string ArcDetailsA = "TIME_RANGE {0} {1} FRICTION {2} ";
-    public const string ArcDetailsB = "COLOR {0} {1} {2}";
+    public const string TimeRangeAndFriction = "TIME_RANGE {0} {1} FRICTION {2} ";
+    public const string Color = "COLOR {0} {1} {2}";
     public const string ArcPositionBegin = "POSITION_BEGIN {0} {1} {2}";
     public const string ArcPositionEnd = "POSITION_END {0} {1} {2}";
     public const string ArcPositionUp = "UP {0} {1} {2}";
     public const string ArcRadiusBegin = "RADIUS_BEGIN {0}";
     public const string ArcRadiusEnd = "RADIUS_END {0}";
-    public const string ArcTimeBegin = "ANGLE_BEGIN {0}";
-    public const string ArcTimeEnd = "ANGLE_END {0}";
+    public const string ArcAngleBegin = "ANGLE_BEGIN {0}";
+    public const string ArcAngleEnd = "ANGLE_END {0}";
     public const string ArcRpm = "RPM {0}";
     public const string ArcLinearVelocity = "LINEAR_VELOCITY {0}";
     public const string ArcEnd = "END_ARCS";
@@ -72,9 +72,9 @@ namespace Chute_Maven
     public const string FlatStart = "BEGIN_FLATS";
     public const string FlatCount = "FLAT_COUNT {0}";
     public const string FlatTimeRange = "TIME_RANGE {0} {1} ";
-    public const string FlatVerticesAndMaterialIndex = "VERTICES {0} FRICTION {1} ";
-    public const string FlatPositionAndRadius = "VERTEX {0} {1} {2} ";
-    public const string FlatNormal = "VELOCITY {0} {1} {2}";
+    public const string FlatVerticesAndFriction = "VERTICES {0} FRICTION {1} ";
+    public const string FlatVertexPosition = "VERTEX {0} {1} {2} ";
+    public const string FlatVertexVelocity = "VELOCITY {0} {1} {2}";
     public const string FlatEnd = "END_FLATS";
   }
 }

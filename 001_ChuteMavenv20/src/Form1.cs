@@ -699,7 +699,7 @@ namespace Chute_Maven
                 OutputDEMFiles.ApplyUnitConversions(this.demData, this.upVector);
                 AutoCAD_DXF.ApplyBeltVelocities3(this.demData, this.upVector);
                 AutoCAD_DXF.ApplyPulleyVelocities(this.demData);
-                OutputDEMFiles.OuputFiles(dialog.FileName, this.demData);
+                OutputDEMFiles.OutputFiles(dialog.FileName, this.demData);
                 if (MessageBox.Show(StringDecoder.Create_Two_Additional_Files_Warning(), StringDecoder.CREATE_TWO(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     this.SaveFormattedDXFFile(GetFileRoot(dialog.FileName));

@@ -82,16 +82,16 @@ namespace Chute_Maven
       }
     }
 
-    public static void OuputFiles(string fileName1, DEMDataSet ds)
+    public static void OutputFiles(string fileName, DEMDataSet ds)
     {
       double maxBeltSpeed = 0;
 
       CultureInfo ci;
       ci = new CultureInfo(DEMPaths.language);
 
-      fileName1.Remove(fileName1.Length-4, 4);
+      fileName.Remove(fileName.Length-4, 4);
 
-      StreamWriter writo = new StreamWriter(fileName1, false);
+      StreamWriter writer = new StreamWriter(fileName, false);
      
       if (ds.Belt.Count>0)
       {
@@ -113,75 +113,75 @@ namespace Chute_Maven
 
       getProblemMinMax(ds, temp);
 
-      writo.WriteLine (DEMMethodNames.HeaderStart);
+      writer.WriteLine (DEMMethodNames.HeaderStart);
 
       // Version 2.0 required, of course.
-      writo.WriteLine (DEMMethodNames.Version2);
+      writer.WriteLine (DEMMethodNames.Version2);
 
-      writo.WriteLine (DEMMethodNames.HeaderEnd);
+      writer.WriteLine (DEMMethodNames.HeaderEnd);
 
-      writo.WriteLine(DEMMethodNames.ChuteMavenVersion2);
+      writer.WriteLine(DEMMethodNames.ChuteMavenVersion2);
 
-      writo.WriteLine(DEMMethodNames.DateYYYYMMDD);
+      writer.WriteLine(DEMMethodNames.DateYYYYMMDD);
 
-      writo.WriteLine(DEMMethodNames.HeaderComment);
+      writer.WriteLine(DEMMethodNames.HeaderComment);
 
-      writo.WriteLine (DEMMethodNames.SimulationTime, ds.DEMData[0].SimulationTime.ToString(ci));
-      writo.WriteLine (DEMMethodNames.BeltSpeed, maxBeltSpeed.ToString(ci));	// max_padspeed
-      writo.WriteLine (DEMMethodNames.MaximumInitialOverlap, ds.DEMData[0].MaximumPenetration.ToString(ci));
-      writo.WriteLine (DEMMethodNames.AnimationInterval, ds.DEMData[0].AnimationInterval.ToString(ci));
-      writo.WriteLine (DEMMethodNames.HistoryInterval, ds.DEMData[0].HistoryInterval.ToString(ci));
-      writo.WriteLine (DEMMethodNames.Gravity, ds.DEMData[0].GravityX.ToString(ci), ds.DEMData[0].GravityY.ToString(ci), ds.DEMData[0].GravityZ.ToString(ci));
-      writo.WriteLine (DEMMethodNames.CoefficientRestitution, ds.DEMData[0].CoefficientOfRestitution.ToString(ci));
-      writo.WriteLine (DEMMethodNames.CoefficientFriction, ds.DEMData[0].FrictionCoefficient.ToString(ci));
-      writo.WriteLine (DEMMethodNames.MinimumX, ds.DEMData[0].MinX.ToString(ci) );
-      writo.WriteLine (DEMMethodNames.MaximumX, ds.DEMData[0].MaxX.ToString(ci) );
-      writo.WriteLine (DEMMethodNames.MinimumY, ds.DEMData[0].MinY.ToString(ci) );
-      writo.WriteLine (DEMMethodNames.MaximumY, ds.DEMData[0].MaxY.ToString(ci) );
-      writo.WriteLine (DEMMethodNames.MinimumZ, ds.DEMData[0].MinZ.ToString(ci) );
-      writo.WriteLine (DEMMethodNames.MaximumZ, ds.DEMData[0].MaxZ.ToString(ci) );
-      writo.WriteLine (DEMMethodNames.MaximumTimeStep, ds.DEMData[0].CriticalTimeStep.ToString(ci) );
-      writo.WriteLine (DEMMethodNames.MinimumRadius, minRadius.ToString(ci));
-      writo.WriteLine (DEMMethodNames.MaximumRadius, maxRadius.ToString(ci));
-      writo.WriteLine (DEMMethodNames.MinimumDensity, minDensity.ToString(ci));
-      writo.WriteLine (DEMMethodNames.MaximumDensity, maxDensity.ToString(ci));
-      writo.WriteLine (DEMMethodNames.UseRestartFile, ds.DEMData[0].RestartInFile, ds.DEMData[0].RestartInFileName);
+      writer.WriteLine (DEMMethodNames.SimulationTime, ds.DEMData[0].SimulationTime.ToString(ci));
+      writer.WriteLine (DEMMethodNames.BeltSpeed, maxBeltSpeed.ToString(ci));	// max_padspeed
+      writer.WriteLine (DEMMethodNames.MaximumInitialOverlap, ds.DEMData[0].MaximumPenetration.ToString(ci));
+      writer.WriteLine (DEMMethodNames.AnimationInterval, ds.DEMData[0].AnimationInterval.ToString(ci));
+      writer.WriteLine (DEMMethodNames.HistoryInterval, ds.DEMData[0].HistoryInterval.ToString(ci));
+      writer.WriteLine (DEMMethodNames.Gravity, ds.DEMData[0].GravityX.ToString(ci), ds.DEMData[0].GravityY.ToString(ci), ds.DEMData[0].GravityZ.ToString(ci));
+      writer.WriteLine (DEMMethodNames.CoefficientRestitution, ds.DEMData[0].CoefficientOfRestitution.ToString(ci));
+      writer.WriteLine (DEMMethodNames.CoefficientFriction, ds.DEMData[0].FrictionCoefficient.ToString(ci));
+      writer.WriteLine (DEMMethodNames.MinimumX, ds.DEMData[0].MinX.ToString(ci) );
+      writer.WriteLine (DEMMethodNames.MaximumX, ds.DEMData[0].MaxX.ToString(ci) );
+      writer.WriteLine (DEMMethodNames.MinimumY, ds.DEMData[0].MinY.ToString(ci) );
+      writer.WriteLine (DEMMethodNames.MaximumY, ds.DEMData[0].MaxY.ToString(ci) );
+      writer.WriteLine (DEMMethodNames.MinimumZ, ds.DEMData[0].MinZ.ToString(ci) );
+      writer.WriteLine (DEMMethodNames.MaximumZ, ds.DEMData[0].MaxZ.ToString(ci) );
+      writer.WriteLine (DEMMethodNames.MaximumTimeStep, ds.DEMData[0].CriticalTimeStep.ToString(ci) );
+      writer.WriteLine (DEMMethodNames.MinimumRadius, minRadius.ToString(ci));
+      writer.WriteLine (DEMMethodNames.MaximumRadius, maxRadius.ToString(ci));
+      writer.WriteLine (DEMMethodNames.MinimumDensity, minDensity.ToString(ci));
+      writer.WriteLine (DEMMethodNames.MaximumDensity, maxDensity.ToString(ci));
+      writer.WriteLine (DEMMethodNames.UseRestartFile, ds.DEMData[0].RestartInFile, ds.DEMData[0].RestartInFileName);
 
-      writo.WriteLine (DEMMethodNames.AssemblyStart);
+      writer.WriteLine (DEMMethodNames.AssemblyStart);
 
       int injCount = ds.Injection.Rows.Count;
 
-      writo.WriteLine (DEMMethodNames.InjectionStart);
+      writer.WriteLine (DEMMethodNames.InjectionStart);
 
-      writo.WriteLine (DEMMethodNames.InjectionCount, injCount.ToString(ci));
+      writer.WriteLine (DEMMethodNames.InjectionCount, injCount.ToString(ci));
       
       for (int inj=0; inj<injCount; inj++)
       {
-        writo.WriteLine (DEMMethodNames.InjectionLayer, ds.Injection[inj].layerid); 
-        writo.WriteLine (DEMMethodNames.InjectionTimeRange, ds.Injection[inj].timeon.ToString(ci), ds.Injection[inj].timeoff.ToString(ci)); 
-        writo.WriteLine (DEMMethodNames.InjectionMassFlowRate, ds.Injection[inj].flowrate_out.ToString(ci)); 
-        writo.WriteLine (DEMMethodNames.InjectionRadiusRange, ds.Injection[inj].radiusmin.ToString(ci), ds.Injection[inj].radiusmax.ToString(ci), ds.Injection[inj].radiusavg.ToString(ci), ds.Injection[inj].radiusstddev.ToString(ci)); 
-        writo.WriteLine (DEMMethodNames.InjectionDensity, ds.Injection[inj].density_out.ToString(ci)); 
-        writo.WriteLine (DEMMethodNames.InjectionRestrainRotations, ds.Injection[inj].restrainrotation.ToString(ci)); 
-        writo.WriteLine (DEMMethodNames.InjectionMinimumCoordinates, ds.Injection[inj].minx.ToString(ci), ds.Injection[inj].miny.ToString(ci), ds.Injection[inj].minz.ToString(ci)); 
-        writo.WriteLine (DEMMethodNames.InjectionMaximumCoordinates, ds.Injection[inj].maxx.ToString(ci), ds.Injection[inj].maxy.ToString(ci), ds.Injection[inj].maxz.ToString(ci)); 
+        writer.WriteLine (DEMMethodNames.InjectionLayer, ds.Injection[inj].layerid); 
+        writer.WriteLine (DEMMethodNames.InjectionTimeRange, ds.Injection[inj].timeon.ToString(ci), ds.Injection[inj].timeoff.ToString(ci)); 
+        writer.WriteLine (DEMMethodNames.InjectionMassFlowRate, ds.Injection[inj].flowrate_out.ToString(ci)); 
+        writer.WriteLine (DEMMethodNames.InjectionRadiusRange, ds.Injection[inj].radiusmin.ToString(ci), ds.Injection[inj].radiusmax.ToString(ci), ds.Injection[inj].radiusavg.ToString(ci), ds.Injection[inj].radiusstddev.ToString(ci)); 
+        writer.WriteLine (DEMMethodNames.InjectionDensity, ds.Injection[inj].density_out.ToString(ci)); 
+        writer.WriteLine (DEMMethodNames.InjectionRestrainRotations, ds.Injection[inj].restrainrotation.ToString(ci)); 
+        writer.WriteLine (DEMMethodNames.InjectionMinimumCoordinates, ds.Injection[inj].minx.ToString(ci), ds.Injection[inj].miny.ToString(ci), ds.Injection[inj].minz.ToString(ci)); 
+        writer.WriteLine (DEMMethodNames.InjectionMaximumCoordinates, ds.Injection[inj].maxx.ToString(ci), ds.Injection[inj].maxy.ToString(ci), ds.Injection[inj].maxz.ToString(ci)); 
       }
 
-      writo.WriteLine (DEMMethodNames.InjectionEnd);
+      writer.WriteLine (DEMMethodNames.InjectionEnd);
 
-      writo.WriteLine (DEMMethodNames.ArcStart);
+      writer.WriteLine (DEMMethodNames.ArcStart);
 
-      int arcBoundaryCount1 = 0;
+      int arcBoundaryCount = 0;
 
       for (int arc = 0; arc < ds.ArcBoundary.Count; arc++)
       {
         if (ds.ArcBoundary[arc].LayersRow.On)
         {
-          arcBoundaryCount1++;
+          arcBoundaryCount++;
         }
       }
 
-      writo.WriteLine (DEMMethodNames.ArcCount, arcBoundaryCount1.ToString(ci));
+      writer.WriteLine (DEMMethodNames.ArcCount, arcBoundaryCount.ToString(ci));
 
       if (ds.ArcBoundary.Count > 0) 
       {   
@@ -189,82 +189,82 @@ namespace Chute_Maven
         {
           if (ds.ArcBoundary[arc].LayersRow.On)
           {
-            writo.WriteLine (DEMMethodNames.Layer, ds.ArcBoundary[arc].layerid);
+            writer.WriteLine (DEMMethodNames.Layer, ds.ArcBoundary[arc].layerid);
           
-            writo.Write (DEMMethodNames.ArcDetailsA, ds.ArcBoundary[arc].timeon.ToString(ci), ds.ArcBoundary[arc].timeoff.ToString(ci), ds.ArcBoundary[arc].friction.ToString(ci) );
+            writer.Write (DEMMethodNames.TimeRangeAndFriction, ds.ArcBoundary[arc].timeon.ToString(ci), ds.ArcBoundary[arc].timeoff.ToString(ci), ds.ArcBoundary[arc].friction.ToString(ci) );
 
-            writo.WriteLine (DEMMethodNames.ArcDetailsB, ds.ArcBoundary[arc].colorred.ToString(ci), ds.ArcBoundary[arc].colorgreen.ToString(ci), ds.ArcBoundary[arc].colorblue.ToString(ci));
+            writer.WriteLine (DEMMethodNames.Color, ds.ArcBoundary[arc].colorred.ToString(ci), ds.ArcBoundary[arc].colorgreen.ToString(ci), ds.ArcBoundary[arc].colorblue.ToString(ci));
 
-            writo.WriteLine (DEMMethodNames.ArcPositionBegin, ds.ArcBoundary[arc].beginx.ToString(ci), ds.ArcBoundary[arc].beginy.ToString(ci), ds.ArcBoundary[arc].beginz.ToString(ci) );
+            writer.WriteLine (DEMMethodNames.ArcPositionBegin, ds.ArcBoundary[arc].beginx.ToString(ci), ds.ArcBoundary[arc].beginy.ToString(ci), ds.ArcBoundary[arc].beginz.ToString(ci) );
 
-            writo.WriteLine (DEMMethodNames.ArcPositionEnd, ds.ArcBoundary[arc].endx.ToString(ci), ds.ArcBoundary[arc].endy.ToString(ci), ds.ArcBoundary[arc].endz.ToString(ci) );
+            writer.WriteLine (DEMMethodNames.ArcPositionEnd, ds.ArcBoundary[arc].endx.ToString(ci), ds.ArcBoundary[arc].endy.ToString(ci), ds.ArcBoundary[arc].endz.ToString(ci) );
 
-            writo.WriteLine (DEMMethodNames.ArcPositionUp, ds.ArcBoundary[arc].upx.ToString(ci), ds.ArcBoundary[arc].upy.ToString(ci), ds.ArcBoundary[arc].upz.ToString(ci) );
+            writer.WriteLine (DEMMethodNames.ArcPositionUp, ds.ArcBoundary[arc].upx.ToString(ci), ds.ArcBoundary[arc].upy.ToString(ci), ds.ArcBoundary[arc].upz.ToString(ci) );
 
-            writo.WriteLine (DEMMethodNames.ArcRadiusBegin, ds.ArcBoundary[arc].radiusbegin.ToString(ci));
+            writer.WriteLine (DEMMethodNames.ArcRadiusBegin, ds.ArcBoundary[arc].radiusbegin.ToString(ci));
 
-            writo.WriteLine (DEMMethodNames.ArcRadiusEnd, ds.ArcBoundary[arc].radiusend.ToString(ci));
+            writer.WriteLine (DEMMethodNames.ArcRadiusEnd, ds.ArcBoundary[arc].radiusend.ToString(ci));
 
-            writo.WriteLine (DEMMethodNames.ArcTimeBegin, ds.ArcBoundary[arc].arcbegin.ToString(ci));
+            writer.WriteLine (DEMMethodNames.ArcAngleBegin, ds.ArcBoundary[arc].arcbegin.ToString(ci));
 
-            writo.WriteLine (DEMMethodNames.ArcTimeEnd, ds.ArcBoundary[arc].arcend.ToString(ci));
+            writer.WriteLine (DEMMethodNames.ArcAngleEnd, ds.ArcBoundary[arc].arcend.ToString(ci));
 
-            writo.WriteLine (DEMMethodNames.ArcRpm, ds.ArcBoundary[arc].rotationalvelocity.ToString(ci));
+            writer.WriteLine (DEMMethodNames.ArcRpm, ds.ArcBoundary[arc].rotationalvelocity.ToString(ci));
 
-            writo.WriteLine (DEMMethodNames.ArcLinearVelocity, ds.ArcBoundary[arc].linearvelocity.ToString(ci));
+            writer.WriteLine (DEMMethodNames.ArcLinearVelocity, ds.ArcBoundary[arc].linearvelocity.ToString(ci));
           }
         }
       }
-      writo.WriteLine (DEMMethodNames.ArcEnd);
+      writer.WriteLine (DEMMethodNames.ArcEnd);
 
-      writo.WriteLine (DEMMethodNames.FlatStart);
+      writer.WriteLine (DEMMethodNames.FlatStart);
 
-      int flatBoundaryCount1 = 0;
+      int flatBoundaryCount = 0;
 
       for (int fl=0; fl<ds.FlatBoundaries.Count; fl++)
       {
         if (ds.FlatBoundaries[fl].LayersRow.On)
         {
-          flatBoundaryCount1++;
+          flatBoundaryCount++;
         }
       }
       
-      writo.WriteLine (DEMMethodNames.FlatCount,flatBoundaryCount1.ToString(ci));
+      writer.WriteLine (DEMMethodNames.FlatCount,flatBoundaryCount.ToString(ci));
      
       int len = ds.Layers.Count;
 
       for (int l=0; l<len; l++)
       {
-        DEMDataSet.FlatBoundariesRow[] e = ds.Layers[l].GetFlatBoundariesRows();
+        DEMDataSet.FlatBoundariesRow[] flatRows = ds.Layers[l].GetFlatBoundariesRows();
         
-        if (e.Length > 0)
+        if (flatRows.Length > 0)
         {
           if (ds.Layers[l].On)
           {
-            for (int flatLay=0; flatLay<e.Length; flatLay++)
+            for (int flatLay=0; flatLay<flatRows.Length; flatLay++)
             {
-              writo.WriteLine (DEMMethodNames.Layer, e[flatLay].layerid);
+              writer.WriteLine (DEMMethodNames.Layer, flatRows[flatLay].layerid);
           
-              writo.Write (DEMMethodNames.FlatTimeRange, e[flatLay].timeon.ToString(ci), e[flatLay].timeoff.ToString(ci));
+              writer.Write (DEMMethodNames.FlatTimeRange, flatRows[flatLay].timeon.ToString(ci), flatRows[flatLay].timeoff.ToString(ci));
           
-              int verticesCount = e[flatLay].GetVerticeRows().Length;
+              int verticesCount = flatRows[flatLay].GetVerticeRows().Length;
 
-              writo.Write (DEMMethodNames.FlatVerticesAndMaterialIndex, verticesCount.ToString(ci), ds.Layers[l].friction.ToString(ci));
+              writer.Write (DEMMethodNames.FlatVerticesAndFriction, verticesCount.ToString(ci), ds.Layers[l].friction.ToString(ci));
 
-              writo.WriteLine (DEMMethodNames.ArcDetailsB, ds.Layers[l].colorred.ToString(ci), ds.Layers[l].colorgreen.ToString(ci), ds.Layers[l].colorblue.ToString(ci));
+              writer.WriteLine (DEMMethodNames.Color, ds.Layers[l].colorred.ToString(ci), ds.Layers[l].colorgreen.ToString(ci), ds.Layers[l].colorblue.ToString(ci));
 
               for (int flatCount=0; flatCount<verticesCount; flatCount++)
               {
-                writo.Write (DEMMethodNames.FlatPositionAndRadius, e[flatLay].GetVerticeRows()[flatCount].ux.ToString(ci), e[flatLay].GetVerticeRows()[flatCount].uy.ToString(ci), e[flatLay].GetVerticeRows()[flatCount].uz.ToString(ci));
-                writo.WriteLine (DEMMethodNames.FlatNormal, e[flatLay].GetVerticeRows()[flatCount].vx.ToString(ci), e[flatLay].GetVerticeRows()[flatCount].vy.ToString(ci), e[flatLay].GetVerticeRows()[flatCount].vz.ToString(ci)); 
+                writer.Write (DEMMethodNames.FlatVertexPosition, flatRows[flatLay].GetVerticeRows()[flatCount].ux.ToString(ci), flatRows[flatLay].GetVerticeRows()[flatCount].uy.ToString(ci), flatRows[flatLay].GetVerticeRows()[flatCount].uz.ToString(ci));
+                writer.WriteLine (DEMMethodNames.FlatVertexVelocity, flatRows[flatLay].GetVerticeRows()[flatCount].vx.ToString(ci), flatRows[flatLay].GetVerticeRows()[flatCount].vy.ToString(ci), flatRows[flatLay].GetVerticeRows()[flatCount].vz.ToString(ci)); 
               }
             }
           }
         }
       }
-      writo.WriteLine(DEMMethodNames.FlatEnd);
+      writer.WriteLine(DEMMethodNames.FlatEnd);
 
-      writo.Close();
+      writer.Close();
     }
 
     /// <summary>

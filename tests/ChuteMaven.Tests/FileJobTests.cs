@@ -108,7 +108,7 @@ namespace ChuteMaven.Tests
             OutputDEMFiles.ApplyUnitConversions(ds, StringDecoder.Format_Y_Up());
             AutoCAD_DXF.ApplyBeltVelocities3(ds, StringDecoder.Format_Y_Up());
             AutoCAD_DXF.ApplyPulleyVelocities(ds);
-            OutputDEMFiles.OuputFiles(file, ds);
+            OutputDEMFiles.OutputFiles(file, ds);
 
             string[] din = File.ReadAllLines(file);
             Func<string, double> value = key => double.Parse(din.Single(l => l.StartsWith(key + " ")).Substring(key.Length + 1), CultureInfo.InvariantCulture);
