@@ -42,25 +42,25 @@ namespace Chute_Maven
 			try 
 			{
 				FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-				BinaryReader includeReader = new BinaryReader(stream);
+				BinaryReader reader = new BinaryReader(stream);
 			  
 				stream.Seek(0, SeekOrigin.Begin);
 
 				// This works for VC-compiled versions
-				if (new string(includeReader.ReadChars(45)) == Strings.Version2Chute2Visual) 
+				if (new string(reader.ReadChars(45)) == Strings.Version2Chute2Visual) 
 				{
-					includeReader.ReadChars(1);
-					VersionString = new string(includeReader.ReadChars(8));
-					includeReader.ReadChars(1);
+					reader.ReadChars(1);
+					VersionString = new string(reader.ReadChars(8));
+					reader.ReadChars(1);
 				} 
 				else // Maybe it's a C++-compiled file...
 				{
 					stream.Seek(0, SeekOrigin.Begin);
 					string header = null;
-					try { header = includeReader.ReadString(); } catch (Exception) { }
+					try { header = reader.ReadString(); } catch (Exception) { }
 					if(header == Strings.Version2Chute2Visual) 
 					{
-						VersionString = includeReader.ReadString();
+						VersionString = reader.ReadString();
 					}
 					else // No header, so treat it as a plain data file
 					{
@@ -72,38 +72,38 @@ namespace Chute_Maven
 				{				
                     stream.Seek(0, SeekOrigin.Begin);
 
-					ReportingInterval = includeReader.ReadDouble();
-					PeriodOfInterest = includeReader.ReadDouble();
-					NumSteps = includeReader.ReadInt32();
+					ReportingInterval = reader.ReadDouble();
+					PeriodOfInterest = reader.ReadDouble();
+					NumSteps = reader.ReadInt32();
 
 					for(int step = 0; step < NumSteps; step++)
 					{
 						DEMParticleDataSet.TimeStepRow row  = ds.TimeStep.NewTimeStepRow();
 
 						row.timestepid = step;
-						row.numberparticles = includeReader.ReadInt32();
-						row.time = includeReader.ReadDouble();
+						row.numberparticles = reader.ReadInt32();
+						row.time = reader.ReadDouble();
 
 						double minSpeed = 0, maxSpeed = 0, minPressure = 0, maxPressure = 0, tonnage = 0;
 
 						for(int particle = 0; particle < row.numberparticles; particle++)
 						{
-							includeReader.ReadInt32();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							double vx = includeReader.ReadSingle();
-							double vy = includeReader.ReadSingle();
-							double vz = includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							double rad = includeReader.ReadSingle();
-							double rho = includeReader.ReadSingle();
-							double press = includeReader.ReadSingle();
+							reader.ReadInt32();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							double vx = reader.ReadSingle();
+							double vy = reader.ReadSingle();
+							double vz = reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							double rad = reader.ReadSingle();
+							double rho = reader.ReadSingle();
+							double press = reader.ReadSingle();
 
 							double speed = Math.Sqrt(vx * vx + vy * vy + vz * vz);
 
@@ -157,44 +157,44 @@ namespace Chute_Maven
 				// This is for our history file, hi.out
 				else if(VersionString == Strings.historyOut || VersionString == Strings.historyOutVisual) 
 				{
-					ReportingInterval = includeReader.ReadDouble();
-                    PeriodOfInterest = includeReader.ReadDouble();
-					NumSteps = includeReader.ReadInt32();
+					ReportingInterval = reader.ReadDouble();
+                    PeriodOfInterest = reader.ReadDouble();
+					NumSteps = reader.ReadInt32();
 
                     for(int step = 0; step < NumSteps; step++)
                     {
                         DEMParticleDataSet.TimeStepRow row  = ds.TimeStep.NewTimeStepRow();
 
                         row.timestepid     = step;
-                        row.numberparticles = includeReader.ReadInt32();
-                        row.time = includeReader.ReadDouble();
-						row.kineticenergy = includeReader.ReadDouble();
-						row.potentialenergy = includeReader.ReadDouble();
+                        row.numberparticles = reader.ReadInt32();
+                        row.time = reader.ReadDouble();
+						row.kineticenergy = reader.ReadDouble();
+						row.potentialenergy = reader.ReadDouble();
 
 						double minSpeed = 0, maxSpeed = 0, minPressure = 0, maxPressure = 0, tonnage = 0;
                         
                         for(int particle=0;particle<row.numberparticles;particle++)
                         {
-							includeReader.ReadInt32();
-							includeReader.ReadInt32();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							double vx = includeReader.ReadSingle();
-							double vy = includeReader.ReadSingle();
-							double vz = includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							includeReader.ReadSingle();
-							double rad = includeReader.ReadSingle();
-							double rho = includeReader.ReadSingle();
-							double press = includeReader.ReadSingle();
+							reader.ReadInt32();
+							reader.ReadInt32();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							double vx = reader.ReadSingle();
+							double vy = reader.ReadSingle();
+							double vz = reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							reader.ReadSingle();
+							double rad = reader.ReadSingle();
+							double rho = reader.ReadSingle();
+							double press = reader.ReadSingle();
 							
                             double speed = Math.Sqrt(vx * vx + vy * vy + vz * vz);
 
@@ -248,7 +248,7 @@ namespace Chute_Maven
 			} 
 			catch(Exception ex)
 			{
-				MessageBox.Show(ex.Message, Strings.hustlletError);
+				MessageBox.Show(ex.Message, Strings.hustdemError);
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace Chute_Maven
             CurrentTimeStep=step;
 
             FileStream stream = new FileStream(FileName, FileMode.Open, FileAccess.Read);
-            BinaryReader includeReader = new BinaryReader(stream);
+            BinaryReader reader = new BinaryReader(stream);
             
             stream.Seek(0, SeekOrigin.Begin);
 
@@ -286,15 +286,15 @@ namespace Chute_Maven
             if (VersionString == Strings.dat) 
             {
                 // skip past the header information and get to the data we need
-                includeReader.ReadDouble();
-                includeReader.ReadDouble();
-                includeReader.ReadInt32();
+                reader.ReadDouble();
+                reader.ReadDouble();
+                reader.ReadInt32();
                 // go to the first time step for this frame. skip the other frames data
                 int particleCount;
                 for(int i = 0; i < step; i++) 
                 {
-                    particleCount = includeReader.ReadInt32();
-                    includeReader.ReadDouble();
+                    particleCount = reader.ReadInt32();
+                    reader.ReadDouble();
                     if(particleCount > 0) 
                     {
                         stream.Seek(particleCount * 64, SeekOrigin.Current);
@@ -303,9 +303,9 @@ namespace Chute_Maven
 
                 // this is our frame's data. let's grab it
                 // 'good' is the number of particles. they are at a particular time step, which should be 'step'
-                int good = includeReader.ReadInt32();
+                int good = reader.ReadInt32();
                 // run_time is the time in seconds that we are along the simulation
-                interval = includeReader.ReadDouble();
+                interval = reader.ReadDouble();
 
                 // we now need to clear the data set of any of its contents
                 ds.Particles.Clear();
@@ -315,7 +315,7 @@ namespace Chute_Maven
                 {
                     DEMParticleDataSet.ParticlesRow row = ds.Particles.NewParticlesRow();
 
-                    row.particleid = includeReader.ReadInt32();
+                    row.particleid = reader.ReadInt32();
 
                     // since there was a mistake in our history file output, it uses
                     // the master list to set the particle number in the array, which
@@ -329,21 +329,21 @@ namespace Chute_Maven
                     // DataRow object at all.
                     row.restrained = true;
 
-                    row.x = includeReader.ReadSingle();
-                    row.y = includeReader.ReadSingle();
-                    row.z = includeReader.ReadSingle();
+                    row.x = reader.ReadSingle();
+                    row.y = reader.ReadSingle();
+                    row.z = reader.ReadSingle();
 
-                    row.Vx = includeReader.ReadSingle();
-                    row.Vy = includeReader.ReadSingle();
-                    row.Vz = includeReader.ReadSingle();
+                    row.Vx = reader.ReadSingle();
+                    row.Vy = reader.ReadSingle();
+                    row.Vz = reader.ReadSingle();
 
-                    row.Fx = includeReader.ReadSingle();
-                    row.Fy = includeReader.ReadSingle();
-                    row.Fz = includeReader.ReadSingle();
+                    row.Fx = reader.ReadSingle();
+                    row.Fy = reader.ReadSingle();
+                    row.Fz = reader.ReadSingle();
 
-                    row.thetax = includeReader.ReadSingle();
-                    row.thetay = includeReader.ReadSingle();
-                    row.thetaz = includeReader.ReadSingle();
+                    row.thetax = reader.ReadSingle();
+                    row.thetay = reader.ReadSingle();
+                    row.thetaz = reader.ReadSingle();
 
                     // no omegas in this dataset!
 
@@ -351,9 +351,9 @@ namespace Chute_Maven
                     row.omegay = 0;
                     row.omegaz = 0;
 
-                    row.rad = includeReader.ReadSingle();
-                    row.rho = includeReader.ReadSingle();
-                    row.press = includeReader.ReadSingle();				
+                    row.rad = reader.ReadSingle();
+                    row.rho = reader.ReadSingle();
+                    row.press = reader.ReadSingle();				
                     
                     ds.Particles.AddParticlesRow(row);
                 }
@@ -363,26 +363,26 @@ namespace Chute_Maven
             {
                 if(VersionString == Strings.historyOut) 
                 {
-                    includeReader.ReadChars(55).ToString();
+                    reader.ReadChars(55).ToString();
                 }
                 else if(VersionString == Strings.historyOutVisual) 
                 {
-                    includeReader.ReadString();
-                    includeReader.ReadString();
+                    reader.ReadString();
+                    reader.ReadString();
                 }
                 // skip past the header information and get to the data we need
-                includeReader.ReadDouble();
-                includeReader.ReadDouble();
-                includeReader.ReadInt32();
+                reader.ReadDouble();
+                reader.ReadDouble();
+                reader.ReadInt32();
 				
                 // go to the first time step for this frame. skip the other frames data
                 int particleCount;
                 for(int i = 0; i < step; i++) 
                 {
-                    particleCount = includeReader.ReadInt32();
-                    includeReader.ReadDouble();
-                    includeReader.ReadDouble();
-                    includeReader.ReadDouble();
+                    particleCount = reader.ReadInt32();
+                    reader.ReadDouble();
+                    reader.ReadDouble();
+                    reader.ReadDouble();
                     if(particleCount > 0) 
                     {
                         stream.Seek(particleCount * 80, SeekOrigin.Current);
@@ -390,11 +390,11 @@ namespace Chute_Maven
                 }	
                 // this is our frame's data. let's grab it
                 // 'good' is the number of particles. they are at a particular time step, which should be 'step'
-                int good = includeReader.ReadInt32();
+                int good = reader.ReadInt32();
                 // run_time is the time in seconds that we are along the simulation
-                interval = includeReader.ReadDouble();
-				includeReader.ReadDouble();
-				includeReader.ReadDouble();
+                interval = reader.ReadDouble();
+				reader.ReadDouble();
+				reader.ReadDouble();
 				
                 // we now need to clear the data set of any of its contents
                 ds.Particles.Clear();
@@ -404,7 +404,7 @@ namespace Chute_Maven
                 {
                     DEMParticleDataSet.ParticlesRow row = ds.Particles.NewParticlesRow();
 
-                    row.particleid = includeReader.ReadInt32();					
+                    row.particleid = reader.ReadInt32();					
 					
                     // since there was a mistake in our history file output, it uses
                     // the master list to set the particle number in the array, which
@@ -414,36 +414,36 @@ namespace Chute_Maven
 
                     row.timestepid = CurrentTimeStep;
 
-                    row.restrained = includeReader.ReadBoolean();
+                    row.restrained = reader.ReadBoolean();
 					
                     // skipping for now!
-                    includeReader.ReadBoolean();
-                    includeReader.ReadBoolean();
-                    includeReader.ReadBoolean();
+                    reader.ReadBoolean();
+                    reader.ReadBoolean();
+                    reader.ReadBoolean();
 
-                    row.x = includeReader.ReadSingle();
-                    row.y = includeReader.ReadSingle();
-                    row.z = includeReader.ReadSingle();
+                    row.x = reader.ReadSingle();
+                    row.y = reader.ReadSingle();
+                    row.z = reader.ReadSingle();
 
-                    row.Vx = includeReader.ReadSingle();
-                    row.Vy = includeReader.ReadSingle();
-                    row.Vz = includeReader.ReadSingle();
+                    row.Vx = reader.ReadSingle();
+                    row.Vy = reader.ReadSingle();
+                    row.Vz = reader.ReadSingle();
 
-                    row.Fx = includeReader.ReadSingle();
-                    row.Fy = includeReader.ReadSingle();
-                    row.Fz = includeReader.ReadSingle();
+                    row.Fx = reader.ReadSingle();
+                    row.Fy = reader.ReadSingle();
+                    row.Fz = reader.ReadSingle();
 
-                    row.thetax = includeReader.ReadSingle();
-                    row.thetay = includeReader.ReadSingle();
-                    row.thetaz = includeReader.ReadSingle();
+                    row.thetax = reader.ReadSingle();
+                    row.thetay = reader.ReadSingle();
+                    row.thetaz = reader.ReadSingle();
 
-                    row.omegax = includeReader.ReadSingle();
-                    row.omegay = includeReader.ReadSingle();
-                    row.omegaz = includeReader.ReadSingle();
+                    row.omegax = reader.ReadSingle();
+                    row.omegay = reader.ReadSingle();
+                    row.omegaz = reader.ReadSingle();
 
-                    row.rad = includeReader.ReadSingle();
-                    row.rho = includeReader.ReadSingle();
-                    row.press = includeReader.ReadSingle();				
+                    row.rad = reader.ReadSingle();
+                    row.rho = reader.ReadSingle();
+                    row.press = reader.ReadSingle();				
 
                     ds.Particles.AddParticlesRow(row);
                 }

@@ -10,10 +10,10 @@ namespace Chute_Maven {
 		public AutoCAD_DXF() {
 		}
 		
-		public static bool ReadDXFFile(string igesFile, Quanodex.ACADDXFDataSet ds) {
+		public static bool ReadDXFFile(string dxfFile, Quanodex.ACADDXFDataSet ds) {
 			CultureInfo enusculture = new CultureInfo("en-US");
 			try {
-				StreamReader sr = new StreamReader(igesFile);
+				StreamReader sr = new StreamReader(dxfFile);
 				
 				string[] codes = ReadPair(sr);
 				while (codes[1] != "EOF") {
