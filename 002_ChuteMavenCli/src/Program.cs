@@ -14,8 +14,8 @@ namespace SolverRunner
     internal static class CommandLine
     {
         private const int ErrArgs = 1;
-        private const int ErrChute = 2;
-        private const int ErrRunner = 3;
+        private const int ErrDin = 2;
+        private const int ErrSolver = 3;
         private const int ErrLicense = 4;
 
         private static int Main(string[] args)
@@ -27,50 +27,50 @@ namespace SolverRunner
         {
             if (args.Length == 0 || IsHelp(args[0])) return PrintUsage(0);
             if (IsCommand(args[0], StringTable.GetString3()) || IsCommand(args[0], StringTable.GetString4())) return RunSolver(args, 1);
-            if (IsCommand(args[0], StringTable.GetString5())) return RunSolverCommand(args, 1);
+            if (IsCommand(args[0], StringTable.GetString5())) return RunLicenseCommand(args, 1);
             return PrintUsage(ErrArgs, StringTable.GetString6() + args[0]);
         }
 
         private static int RunSolver(string[] args, int index)
         {
-            string chute = null, runner = null;
-            if (index < args.Length && !IsOption(args[index])) chute = args[index++];
+            string din = null, solver = null;
+            if (index < args.Length && !IsOption(args[index])) din = args[index++];
             for (int j = index; j < args.Length; j++)
             {
-                string x = args[j];
-                if (IsCommand(x, StringTable.GetString7())) { if (++j >= args.Length) return PrintUsage(ErrArgs, StringTable.GetString8()); runner = args[j]; }
-                else return PrintUsage(ErrArgs, StringTable.GetString9() + x);
+                string arg = args[j];
+                if (IsCommand(arg, StringTable.GetString7())) { if (++j >= args.Length) return PrintUsage(ErrArgs, StringTable.GetString8()); solver = args[j]; }
+                else return PrintUsage(ErrArgs, StringTable.GetString9() + arg);
             }
-            if (chute == null) return PrintUsage(ErrArgs, StringTable.GetString10());
-            return Launch(chute, runner);
+            if (din == null) return PrintUsage(ErrArgs, StringTable.GetString10());
+            return Launch(din, solver);
         }
 
-        private static int RunSolverCommand(string[] args, int index)
+        private static int RunLicenseCommand(string[] args, int index)
         {
-            if (index >= args.Length || IsHelp(args[index])) return PrintSolverUsage(0);
+            if (index >= args.Length || IsHelp(args[index])) return PrintLicenseUsage(0);
             string command = args[index++];
             if (IsCommand(command, StringTable.GetString11()))
             {
-                if (index < args.Length) return PrintSolverUsage(ErrArgs, StringTable.GetString9() + args[index]);
+                if (index < args.Length) return PrintLicenseUsage(ErrArgs, StringTable.GetString9() + args[index]);
                 Console.WriteLine(LicenseService.ComputeMachineId());
                 return 0;
             }
-            if (IsCommand(command, StringTable.GetString12())) return Show(args, index);
-            if (IsCommand(command, StringTable.GetString13())) return Update(args, index);
-            if (IsCommand(command, StringTable.GetString14())) return List(args, index);
-            if (IsCommand(command, StringTable.GetString15())) return Receipt(args, index);
-            return PrintSolverUsage(ErrArgs, StringTable.GetString16() + command);
+            if (IsCommand(command, StringTable.GetString12())) return Status(args, index);
+            if (IsCommand(command, StringTable.GetString13())) return Activate(args, index);
+            if (IsCommand(command, StringTable.GetString14())) return Checkout(args, index);
+            if (IsCommand(command, StringTable.GetString15())) return Portal(args, index);
+            return PrintLicenseUsage(ErrArgs, StringTable.GetString16() + command);
         }
 
-        private static int Show(string[] args, int index)
+        private static int Status(string[] args, int index)
         {
-            string server = null, runId = null;
+            string server = null, licenseKey = null;
             for (int j = index; j < args.Length; j++)
             {
-                string x = args[j];
-                if (IsCommand(x, StringTable.GetString17())) { if (++j >= args.Length) return PrintSolverUsage(ErrArgs, StringTable.GetString18()); server = args[j]; }
-                else if (IsCommand(x, StringTable.GetString19())) { if (++j >= args.Length) return PrintSolverUsage(ErrArgs, StringTable.GetString20()); runId = args[j]; }
-                else if (runId == null) runId = x; else return PrintSolverUsage(ErrArgs, StringTable.GetString9() + x);
+                string arg = args[j];
+                if (IsCommand(arg, StringTable.GetString17())) { if (++j >= args.Length) return PrintLicenseUsage(ErrArgs, StringTable.GetString18()); server = args[j]; }
+                else if (IsCommand(arg, StringTable.GetString19())) { if (++j >= args.Length) return PrintLicenseUsage(ErrArgs, StringTable.GetString20()); licenseKey = args[j]; }
+                else if (licenseKey == null) licenseKey = arg; else return PrintLicenseUsage(ErrArgs, StringTable.GetString9() + arg);
             }
             Console.WriteLine(StringTable.GetString21() + LicenseService.NormalizeServerUrl(server));
             Console.WriteLine(StringTable.GetString22() + LicenseService.GetTokenFilePath());
@@ -83,12 +83,12 @@ namespace SolverRunner
                 Console.WriteLine(StringTable.GetString26() + license.Claims.Subject);
                 Console.WriteLine(StringTable.GetString27() + license.Claims.ExpiresAt);
             }
-            if (String.IsNullOrWhiteSpace(runId))
+            if (String.IsNullOrWhiteSpace(licenseKey))
             {
                 if (!license.Succeeded && LicenseService.IsFlagEnabled()) return ErrLicense;
                 return 0;
             }
-            Result<RunDetails> result = LicenseService.FetchRunDetails(server, runId);
+            Result<RunDetails> result = LicenseService.FetchRunDetails(server, licenseKey);
             if (!result.Succeeded) { Console.Error.WriteLine(StringTable.GetString28() + result.Message); return ErrLicense; }
             RunDetails run = result.Value;
             Console.WriteLine(StringTable.GetString29() + run.RunId);
@@ -101,16 +101,16 @@ namespace SolverRunner
             return 0;
         }
 
-        private static int Update(string[] args, int index)
+        private static int Activate(string[] args, int index)
         {
-            string server = null, token = null;
+            string server = null, licenseKey = null;
             for (int j = index; j < args.Length; j++)
             {
-                string x = args[j];
-                if (IsCommand(x, StringTable.GetString17())) { if (++j >= args.Length) return PrintSolverUsage(ErrArgs, StringTable.GetString18()); server = args[j]; }
-                else if (token == null) token = x; else return PrintSolverUsage(ErrArgs, StringTable.GetString9() + x);
+                string arg = args[j];
+                if (IsCommand(arg, StringTable.GetString17())) { if (++j >= args.Length) return PrintLicenseUsage(ErrArgs, StringTable.GetString18()); server = args[j]; }
+                else if (licenseKey == null) licenseKey = arg; else return PrintLicenseUsage(ErrArgs, StringTable.GetString9() + arg);
             }
-            LicenseResult result = LicenseService.ActivateLicense(server, token);
+            LicenseResult result = LicenseService.ActivateLicense(server, licenseKey);
             Console.WriteLine(result.Message);
             if (!result.Succeeded) return ErrLicense;
             Console.WriteLine(StringTable.GetString37() + result.Claims.Subject);
@@ -119,19 +119,19 @@ namespace SolverRunner
             return 0;
         }
 
-        private static int List(string[] args, int index)
+        private static int Checkout(string[] args, int index)
         {
-            string server = null, status = null;
-            int limit = 1;
+            string server = null, email = null;
+            int seatLimit = 1;
             for (int j = index; j < args.Length; j++)
             {
-                string x = args[j];
-                if (IsCommand(x, StringTable.GetString17())) { if (++j >= args.Length) return PrintSolverUsage(ErrArgs, StringTable.GetString18()); server = args[j]; }
-                else if (IsCommand(x, StringTable.GetString39())) { if (++j >= args.Length) return PrintSolverUsage(ErrArgs, StringTable.GetString40()); status = args[j]; }
-                else if (IsCommand(x, StringTable.GetString41())) { if (++j >= args.Length) return PrintSolverUsage(ErrArgs, StringTable.GetString42()); if (!int.TryParse(args[j], out limit) || limit < 1) return PrintSolverUsage(ErrArgs, StringTable.GetString43()); }
-                else return PrintSolverUsage(ErrArgs, StringTable.GetString9() + x);
+                string arg = args[j];
+                if (IsCommand(arg, StringTable.GetString17())) { if (++j >= args.Length) return PrintLicenseUsage(ErrArgs, StringTable.GetString18()); server = args[j]; }
+                else if (IsCommand(arg, StringTable.GetString39())) { if (++j >= args.Length) return PrintLicenseUsage(ErrArgs, StringTable.GetString40()); email = args[j]; }
+                else if (IsCommand(arg, StringTable.GetString41())) { if (++j >= args.Length) return PrintLicenseUsage(ErrArgs, StringTable.GetString42()); if (!int.TryParse(args[j], out seatLimit) || seatLimit < 1) return PrintLicenseUsage(ErrArgs, StringTable.GetString43()); }
+                else return PrintLicenseUsage(ErrArgs, StringTable.GetString9() + arg);
             }
-            Result<SeatQuotaResponse> result = LicenseService.RequestSeats(server, status, limit);
+            Result<SeatQuotaResponse> result = LicenseService.RequestSeats(server, email, seatLimit);
             if (!result.Succeeded) { Console.Error.WriteLine(result.Message); return ErrLicense; }
             Console.WriteLine(StringTable.GetString37() + result.Value.Account);
             Console.WriteLine(StringTable.GetString44() + result.Value.AvailableSeats);
@@ -139,32 +139,32 @@ namespace SolverRunner
             return 0;
         }
 
-        private static int Receipt(string[] args, int index)
+        private static int Portal(string[] args, int index)
         {
-            string server = null, id = null;
+            string server = null, licenseKey = null;
             for (int j = index; j < args.Length; j++)
             {
-                string x = args[j];
-                if (IsCommand(x, StringTable.GetString17())) { if (++j >= args.Length) return PrintSolverUsage(ErrArgs, StringTable.GetString18()); server = args[j]; }
-                else if (id == null) id = x; else return PrintSolverUsage(ErrArgs, StringTable.GetString9() + x);
+                string arg = args[j];
+                if (IsCommand(arg, StringTable.GetString17())) { if (++j >= args.Length) return PrintLicenseUsage(ErrArgs, StringTable.GetString18()); server = args[j]; }
+                else if (licenseKey == null) licenseKey = arg; else return PrintLicenseUsage(ErrArgs, StringTable.GetString9() + arg);
             }
-            Result<ReceiptResponse> result = LicenseService.RequestReceipt(server, id);
+            Result<ReceiptResponse> result = LicenseService.RequestReceipt(server, licenseKey);
             if (!result.Succeeded) { Console.Error.WriteLine(result.Message); return ErrLicense; }
             Console.WriteLine(StringTable.GetString46() + result.Value.ReceiptId);
             return 0;
         }
 
-        private static int Launch(string chute, string runner)
+        private static int Launch(string din, string solver)
         {
-            string solverPath = ResolveSolverPath(chute);
-            if (!File.Exists(solverPath)) return PrintUsage(ErrChute, StringTable.GetString47() + solverPath);
-            string runnerPath = runner == null ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, StringTable.GetString48()) : Path.GetFullPath(runner);
-            if (!File.Exists(runnerPath)) return PrintUsage(ErrRunner, StringTable.GetString49() + runnerPath);
-            string directory = Path.GetDirectoryName(solverPath), name = Path.Combine(directory, Path.GetFileNameWithoutExtension(solverPath));
+            string dinPath = ResolveDinPath(din);
+            if (!File.Exists(dinPath)) return PrintUsage(ErrDin, StringTable.GetString47() + dinPath);
+            string solverPath = solver == null ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, StringTable.GetString48()) : Path.GetFullPath(solver);
+            if (!File.Exists(solverPath)) return PrintUsage(ErrSolver, StringTable.GetString49() + solverPath);
+            string directory = Path.GetDirectoryName(dinPath), name = Path.Combine(directory, Path.GetFileNameWithoutExtension(dinPath));
             LicenseResult license = LicenseService.EnsureLicense();
             if (!license.Succeeded) { Console.Error.WriteLine(StringTable.GetString50() + license.Message); return ErrLicense; }
             ProcessStartInfo s = new ProcessStartInfo();
-            s.FileName = runnerPath;
+            s.FileName = solverPath;
             s.Arguments = Quote(name) + StringTable.GetString51();
             s.WorkingDirectory = directory;
             s.UseShellExecute = false;
@@ -173,11 +173,11 @@ namespace SolverRunner
             s.EnvironmentVariables[StringTable.GetString52()] = LicenseService.IssueToken(name);
             using (Process process = new Process()) { process.StartInfo = s; process.OutputDataReceived += (_, e) => { if (e.Data != null) Console.Out.WriteLine(e.Data); }; process.ErrorDataReceived += (_, e) => { if (e.Data != null) Console.Error.WriteLine(e.Data); }; process.Start(); process.BeginOutputReadLine(); process.BeginErrorReadLine(); process.WaitForExit(); return process.ExitCode; }
         }
-        private static string ResolveSolverPath(string solverPath)
+        private static string ResolveDinPath(string dinPath)
         {
-            string full = Path.GetFullPath(solverPath);
+            string full = Path.GetFullPath(dinPath);
             if (File.Exists(full)) return full;
-            if (!Path.HasExtension(full)) { string withExe = full + StringTable.GetString53(); if (File.Exists(withExe)) return withExe; }
+            if (!Path.HasExtension(full)) { string withExtension = full + StringTable.GetString53(); if (File.Exists(withExtension)) return withExtension; }
             return full;
         }
         private static int PrintUsage(int code)
@@ -187,7 +187,7 @@ namespace SolverRunner
             Console.WriteLine(StringTable.GetString56());
             return code;
         }
-        private static int PrintSolverUsage(int code)
+        private static int PrintLicenseUsage(int code)
         {
             Console.WriteLine(StringTable.GetString54());
             Console.WriteLine(StringTable.GetString57());
@@ -198,7 +198,7 @@ namespace SolverRunner
             return code;
         }
         private static int PrintUsage(int code, string message) { Console.Error.WriteLine(message); PrintUsage(code); return code; }
-        private static int PrintSolverUsage(int code, string message) { Console.Error.WriteLine(message); PrintSolverUsage(code); return code; }
+        private static int PrintLicenseUsage(int code, string message) { Console.Error.WriteLine(message); PrintLicenseUsage(code); return code; }
         private static bool IsHelp(string arg) { return IsCommand(arg, StringTable.GetString62()) || IsCommand(arg, StringTable.GetString63()) || IsCommand(arg, StringTable.GetString64()); }
         private static bool IsCommand(string arg, string command) { return String.Equals(arg, command, StringComparison.OrdinalIgnoreCase); }
         private static bool IsOption(string arg) { return arg.StartsWith(StringTable.GetString65(), StringComparison.Ordinal); }
